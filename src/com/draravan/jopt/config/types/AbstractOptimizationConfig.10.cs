@@ -1,17 +1,17 @@
 namespace com.draravan.jopt.config.types
 {
-	using JsonDeserialize = com.fasterxml.jackson.databind.annotation.JsonDeserialize;
-	using JsonSerialize = com.fasterxml.jackson.databind.annotation.JsonSerialize;
-	using JsonIgnoreProperties = com.fasterxml.jackson.annotation.JsonIgnoreProperties;
-	using JsonFormat = com.fasterxml.jackson.annotation.JsonFormat;
-	using JsonTypeName = com.fasterxml.jackson.annotation.JsonTypeName;
+	using JsonDeserialize = com.fasterxml.jackson.databind.annotation.JsonDeserializeAttribute;
+	using JsonSerialize = com.fasterxml.jackson.databind.annotation.JsonSerializeAttribute;
+	using JsonIgnoreProperties = com.fasterxml.jackson.annotation.JsonIgnorePropertiesAttribute;
+	using JsonFormat = com.fasterxml.jackson.annotation.JsonFormatAttribute;
+	using JsonTypeName = com.fasterxml.jackson.annotation.JsonTypeNameAttribute;
 
 
 
 	using Quantity = javax.measure.Quantity;
 	using Length = javax.measure.quantity.Length;
 
-	using Schema = io.swagger.v3.oas.annotations.media.Schema;
+	using Schema = global::io.swagger.v3.oas.annotations.media.SchemaAttribute;
 
 	public abstract partial class AbstractOptimizationConfig : java.lang.Object, IOptimizationConfig
 	{

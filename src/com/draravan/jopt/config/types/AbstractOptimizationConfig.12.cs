@@ -7,13 +7,15 @@ namespace com.draravan.jopt.config.types
     using com.fasterxml.jackson.databind.annotation;
     using IKVM.Attributes;
     using IKVM.Runtime;
-    using io.swagger.v3.oas.annotations.media;
+    using global::io.swagger.v3.oas.annotations.media;
     using java.lang;
     using java.util;
     using java.util.function;
     using javax.measure;
     using javax.measure.quantity;
-    using static global::com.draravan.jopt.config.ConfigConditions;
+    using static global::com.draravan.jopt.config.types.ConfigConditions;
+    using Shape = global::com.fasterxml.jackson.annotation.JsonFormat.Shape;
+    using Include = global::com.fasterxml.jackson.annotation.JsonInclude.Include;
     
     
     
@@ -198,7 +200,7 @@ namespace com.draravan.jopt.config.types
             {
                 // Comparison uses <= 0, so a begin equal to end passes and gives a zero-length
                 // window; only a begin after end fails, with both instants in the message.
-                com.draravan.jopt.config.ConfigConditions.check(this.begin().compareTo(this.end()) <= 0, new global::java.lang.StringBuilder("\'begin\' in WorkingHours must be less than \'end\': ").append((object)this.begin()).append(" > ").append((object)this.end()).toString());
+                com.draravan.jopt.config.types.ConfigConditions.check(this.begin().compareTo(this.end()) <= 0, new global::java.lang.StringBuilder("\'begin\' in WorkingHours must be less than \'end\': ").append((object)this.begin()).append(" > ").append((object)this.end()).toString());
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -17,7 +17,7 @@ namespace com.draravan.jopt.config.types {
 
     using JsonProperty = com.fasterxml.jackson.annotation.JsonPropertyAttribute;
 
-    using Schema = io.swagger.v3.oas.annotations.media.SchemaAttribute;
+    using Schema = global::io.swagger.v3.oas.annotations.media.SchemaAttribute;
 
     using SignatureAttribute = IKVM.Attributes.SignatureAttribute;
 

@@ -2,12 +2,6 @@ using System.Runtime.CompilerServices;
 
 namespace com.draravan.jopt.config.types
 {
-	[global::IKVM.Attributes.SignatureAttribute("<EXT:Ljava/lang/Object;>Ljava/lang/Object;Lcom/draravan/jopt/config/types/IOptimizationConfig<TEXT;>;")]
-	[global::IKVM.Attributes.SourceFileAttribute(null)]
-	[global::com.fasterxml.jackson.databind.annotation.JsonDeserializeAttribute(new object[] {(byte)64, "Lcom/fasterxml/jackson/databind/annotation/JsonDeserialize;", "as", new object[] {(byte)99, "Lcom/draravan/jopt/config/types/OptimizationConfig, jopt/core-7/4/8-with-dep-pg-legacy, Version=0/0/0/0, Culture=neutral, PublicKeyToken=null;"}})]
-	[global::com.fasterxml.jackson.databind.annotation.JsonSerializeAttribute(new object[] {(byte)64, "Lcom/fasterxml/jackson/databind/annotation/JsonSerialize;", "as", new object[] {(byte)99, "Lcom/draravan/jopt/config/types/OptimizationConfig, jopt/core-7/4/8-with-dep-pg-legacy, Version=0/0/0/0, Culture=neutral, PublicKeyToken=null;"}})]
-	[global::com.fasterxml.jackson.annotation.JsonIncludeAttribute(new object[] {(byte)64, "Lcom/fasterxml/jackson/annotation/JsonInclude;", "value", new object[] {(byte)101, "Lcom/fasterxml/jackson/annotation/JsonInclude+Include, jopt/core-7/4/8-with-dep-pg-legacy, Version=0/0/0/0, Culture=neutral, PublicKeyToken=null;", "NON_DEFAULT"}})]
-	[global::com.fasterxml.jackson.annotation.JsonIgnorePropertiesAttribute(new object[] {(byte)64, "Lcom/fasterxml/jackson/annotation/JsonIgnoreProperties;", "ignoreUnknown", (object)true})]
 	public abstract partial class AbstractOptimizationConfig : java.lang.Object, IOptimizationConfig
 	{
 		// Reads and writes always go through the concrete LocationParameters type, so any

@@ -12,7 +12,7 @@ namespace com.draravan.jopt.config.types
 	using Map = java.util.Map;
 	using Optional = java.util.Optional;
 
-	using Schema = io.swagger.v3.oas.annotations.media.SchemaAttribute;
+	using Schema = global::io.swagger.v3.oas.annotations.media.SchemaAttribute;
 
 	public abstract partial class AbstractOptimizationConfig : java.lang.Object, IOptimizationConfig
 	{

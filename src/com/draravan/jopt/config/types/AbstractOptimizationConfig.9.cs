@@ -9,9 +9,9 @@ using io.swagger.v3.oas.annotations.media;
 
 namespace com.draravan.jopt.config.types
 {
-	public abstract partial class AbstractOptimizationConfig : System.Object, IOptimizationConfig
+	public abstract partial class AbstractOptimizationConfig : java.lang.Object, IOptimizationConfig
 	{
-		public abstract partial class AbstractRouteElementDetail : System.Object
+		public abstract partial class AbstractRouteElementDetail : java.lang.Object
 		{
 			/// <summary>
 			/// The lateDeviation. The late deviation describes how much lateness the Vistor has. For example, the element to be visited is open from 8-11 and the desired visit duration is 2 hours. The Visitor has to arrive latest by 9 to finish the Job until 11. If the Visitor arrives at 10 the late deviation will be one hour, as the Visitor needs till 12 to finish the Job. The late deviation can be also negative indicating not beeing late. For example if the Visitor reaches the element by 8 and finishes the Job by 10 and the element closes at 11 the late deviation will be -1 hour.
@@ -88,7 +88,7 @@ namespace com.draravan.jopt.config.types
 		[JsonDeserializeAttribute(@as : typeof(RouteHeader))]
 		[JsonSerializeAttribute(@as : typeof(RouteHeader))]
 		[JsonIgnorePropertiesAttribute(ignoreUnknown=true)]
-		public abstract class AbstractRouteHeader : System.Object
+		public abstract class AbstractRouteHeader : java.lang.Object
 		{
 			/// <summary>
 			/// The abstract cost value of the route.
@@ -164,7 +164,7 @@ namespace com.draravan.jopt.config.types
 		/// </summary>
 		[JsonDeserializeAttribute(@as : typeof(RouteTrip))]
 		[JsonSerializeAttribute(@as : typeof(RouteTrip))]
-		public abstract class AbstractRouteTrip : System.Object
+		public abstract class AbstractRouteTrip : java.lang.Object
 		{
 			/// <summary>
 			/// Trips representing the route.
@@ -187,7 +187,7 @@ namespace com.draravan.jopt.config.types
 		[JsonTypeNameAttribute(value="SameVisitor")]
 		[JsonDeserializeAttribute(@as : typeof(SameVisitorNodeRelation))]
 		[JsonSerializeAttribute(@as : typeof(SameVisitorNodeRelation))]
-		public abstract class AbstractSameVisitorNodeRelation : System.Object, NodeRelationType
+		public abstract class AbstractSameVisitorNodeRelation : java.lang.Object, NodeRelationType
 		{
 			/// <summary>
 			/// Must stay equal to the JsonTypeName value and the typeName schema default; a
@@ -225,7 +225,7 @@ namespace com.draravan.jopt.config.types
 		/// </summary>
 		[JsonDeserializeAttribute(@as : typeof(Solution))]
 		[JsonSerializeAttribute(@as : typeof(Solution))]
-		public abstract class AbstractSolution : System.Object
+		public abstract class AbstractSolution : java.lang.Object
 		{
 			/// <summary>
 			/// An optional title/ident inhertited from the OptimizationCondig.

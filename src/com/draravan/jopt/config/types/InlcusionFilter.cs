@@ -261,7 +261,7 @@ namespace com.draravan.jopt.config.types
 					NodeColor a = c;
 					// Both the color id and the color code have to match the default. Any other
 					// type, or a NodeColor with different values, is treated as non-default.
-					if (java.lang.String.instancehelper_equals(c.colorId(), b.jax.getNodeColorId()) && a.colorCode() == b.jax.getNodeColorCode())
+					if (java.lang.String.instancehelper_equals(c.colorId(), global::com.draravan.jopt.member.unit.color.DefaultColorCodes.DefaultNode.getNodeColorId()) && a.colorCode() == global::com.draravan.jopt.member.unit.color.DefaultColorCodes.DefaultNode.getNodeColorCode())
 					{
 						return true;
 					}

@@ -189,7 +189,7 @@ namespace com.draravan.jopt.config.types
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static LoadDimension copyOf(AbstractLoadDimension a)
+        internal static LoadDimension copyOf(AbstractOptimizationConfig.AbstractLoadDimension a)
         {
             // An existing LoadDimension is already immutable, so it is returned as is and not
             // copied.
@@ -311,7 +311,7 @@ namespace com.draravan.jopt.config.types
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal Builder @from(AbstractLoadDimension a)
+            internal Builder @from(AbstractOptimizationConfig.AbstractLoadDimension a)
             {
                 // A null source is rejected before any field is touched, so a failed call leaves
                 // the builder unchanged.
@@ -387,7 +387,7 @@ namespace com.draravan.jopt.config.types
             [MethodImpl(MethodImplOptions.NoInlining)]
             public Builder from(LoadDimension ld)
             {
-                return @from((AbstractLoadDimension)ld);
+                return @from((AbstractOptimizationConfig.AbstractLoadDimension)ld);
             }
         }
 
@@ -396,7 +396,7 @@ namespace com.draravan.jopt.config.types
         [Deprecated(new object[] { (byte)64, "Ljava/lang/Deprecated;" })]
         [JsonDeserialize(new object[] { (byte)64, "Lcom/fasterxml/jackson/databind/annotation/JsonDeserialize;" })]
         [JsonAutoDetect(new object[] { (byte)64, "Lcom/fasterxml/jackson/annotation/JsonAutoDetect;", "fieldVisibility", new object[] { (byte)101, "Lcom/fasterxml/jackson/annotation/JsonAutoDetect$Visibility;", "NONE" } })]
-        internal sealed class Json : AbstractLoadDimension
+        internal sealed class Json : AbstractOptimizationConfig.AbstractLoadDimension
         {
             // The IsSet flags tell an absent property apart from one explicitly set to 0 or false.
             internal int UnloadAllDimensionValue;

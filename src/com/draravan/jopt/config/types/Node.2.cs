@@ -690,9 +690,99 @@ namespace com.draravan.jopt.config.types
                 // [fixCost, priority]".
                 return new java.lang.StringBuilder("Cannot build Node, attribute initializers form cycle ").append(arrayList).toString();
             }
+
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            internal InitShim(global::com.draravan.jopt.config.types.Node obj, Node.BuilderTag tag) : this(obj)
+            {
+            }
+
+            private byte locationIdBuildStage;
+
+            private global::java.util.Optional locationIdValue;
+
+            private byte fixCostBuildStage;
+
+            private global::java.lang.Double fixCostValue;
+
+            private byte priorityBuildStage;
+
+            private int priorityValue;
+
+            private byte priorityFirstBuildStage;
+
+            private int priorityFirstValue;
+
+            private byte priorityLastBuildStage;
+
+            private int priorityLastValue;
+
+            private byte isStayNodeBuildStage;
+
+            private bool isStayNodeValue;
+
+            private byte isWorkNodeBuildStage;
+
+            private bool isWorkNodeValue;
+
+            private byte isUnassignedBuildStage;
+
+            private bool isUnassignedValue;
+
+            private byte isWaitOnEarlyArrivalBuildStage;
+
+            private bool isWaitOnEarlyArrivalValue;
+
+            private byte isWaitOnEarlyArrivalFirstNodeBuildStage;
+
+            private bool isWaitOnEarlyArrivalFirstNodeValue;
+
+            private byte isOpeningHoursIncludesDurationBuildStage;
+
+            private bool isOpeningHoursIncludesDurationValue;
+
+            private byte isOptionalBuildStage;
+
+            private bool isOptionalValue;
+
+            private byte isCausingIdleTimeCostBuildStage;
+
+            private bool isCausingIdleTimeCostValue;
+
+            private byte isOptimizableBuildStage;
+
+            private bool isOptimizableValue;
+
+            private byte nodeColorBuildStage;
+
+            private NodeColor nodeColorValue;
+
+            private byte minAutoFilterProtectedExecutionsBuildStage;
+
+            private int minAutoFilterProtectedExecutionsValue;
+
+            private byte nodeDepotBuildStage;
+
+            private global::java.util.Optional nodeDepotValue;
+
+            private byte routeDependentVisitDurationBuildStage;
+
+            private bool routeDependentVisitDurationValue;
+
+            private byte minVisitDurationBuildStage;
+
+            private global::java.time.Duration minVisitDurationValue;
+
+            private byte jointVisitDurationBuildStage;
+
+            private global::java.time.Duration jointVisitDurationValue;
+
+            private byte returnStartDurationBuildStage;
+
+            private global::java.util.Optional returnStartDurationValue;
+
+            private global::com.draravan.jopt.config.types.Node node;
         }
 
-        [System.Obsolete]
         [IKVM.Attributes.SourceFileAttribute(null)]
         [java.lang.DeprecatedAttribute(new object[] { (byte)64, "Ljava/lang/Deprecated;" })]
         [com.fasterxml.jackson.databind.annotation.JsonDeserializeAttribute(new object[] { (byte)64, "Lcom/fasterxml/jackson/databind/annotation/JsonDeserialize;" })]
@@ -826,6 +916,133 @@ namespace com.draravan.jopt.config.types
                 this.isStayNodeValue = aIsStayNode;
                 this.isStayNodeIsSet = true;
             }
+
+            [javax.annotation.Nullable]
+            internal string idValue;
+
+            [javax.annotation.Nullable]
+            internal global::java.util.Optional locationIdValue;
+
+            internal bool locationIdIsSet;
+
+            [javax.annotation.Nullable]
+            internal global::com.draravan.jopt.config.types.NodeType typeValue;
+
+            [javax.annotation.Nullable]
+            internal global::java.util.List openingHoursValue;
+
+            [javax.annotation.Nullable]
+            internal global::java.time.Duration visitDurationValue;
+
+            [javax.annotation.Nullable]
+            internal global::java.util.List constraintsValue;
+
+            [javax.annotation.Nullable]
+            internal global::java.util.Optional offeredNodeValue;
+
+            internal bool offeredNodeIsSet;
+
+            [javax.annotation.Nullable]
+            internal global::java.util.Optional loadDimensionValue;
+
+            internal bool loadDimensionIsSet;
+
+            [javax.annotation.Nullable]
+            internal global::java.util.List loadValue;
+
+            [javax.annotation.Nullable]
+            internal global::java.util.List qualificationsValue;
+
+            [javax.annotation.Nullable]
+            internal global::java.util.Optional lockdownTimeValue;
+
+            internal bool lockdownTimeIsSet;
+
+            [javax.annotation.Nullable]
+            internal global::java.lang.Double fixCostValue;
+
+            internal bool fixCostIsSet;
+
+            internal int priorityValue;
+
+            internal bool priorityIsSet;
+
+            internal int priorityFirstValue;
+
+            internal bool priorityFirstIsSet;
+
+            internal int priorityLastValue;
+
+            internal bool priorityLastIsSet;
+
+            internal bool isStayNodeValue;
+
+            internal bool isStayNodeIsSet;
+
+            internal bool isWorkNodeValue;
+
+            internal bool isWorkNodeIsSet;
+
+            internal bool isUnassignedValue;
+
+            internal bool isUnassignedIsSet;
+
+            internal bool isWaitOnEarlyArrivalValue;
+
+            internal bool isWaitOnEarlyArrivalIsSet;
+
+            internal bool isWaitOnEarlyArrivalFirstNodeValue;
+
+            internal bool isWaitOnEarlyArrivalFirstNodeIsSet;
+
+            internal bool isOpeningHoursIncludesDurationValue;
+
+            internal bool isOpeningHoursIncludesDurationIsSet;
+
+            internal bool isOptionalValue;
+
+            internal bool isOptionalIsSet;
+
+            internal bool isCausingIdleTimeCostValue;
+
+            internal bool isCausingIdleTimeCostIsSet;
+
+            internal bool isOptimizableValue;
+
+            internal bool isOptimizableIsSet;
+
+            [javax.annotation.Nullable]
+            internal NodeColor nodeColorValue;
+
+            internal bool nodeColorIsSet;
+
+            internal int minAutoFilterProtectedExecutionsValue;
+
+            internal bool minAutoFilterProtectedExecutionsIsSet;
+
+            [javax.annotation.Nullable]
+            internal global::java.util.Optional nodeDepotValue;
+
+            internal bool nodeDepotIsSet;
+
+            internal bool routeDependentVisitDurationValue;
+
+            internal bool routeDependentVisitDurationIsSet;
+
+            [javax.annotation.Nullable]
+            internal global::java.time.Duration minVisitDurationValue;
+
+            internal bool minVisitDurationIsSet;
+
+            [javax.annotation.Nullable]
+            internal global::java.time.Duration jointVisitDurationValue;
+
+            internal bool jointVisitDurationIsSet;
+
+            [javax.annotation.Nullable]
+            internal global::java.util.Optional returnStartDurationValue;
+
+            internal bool returnStartDurationIsSet;
         }
     }
 }

@@ -1,3 +1,4 @@
+using NullableAttribute = javax.annotation.NullableAttribute;
 using System;
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;
@@ -386,16 +387,6 @@ namespace com.draravan.jopt.config.types
 			{
 				throw new UnsupportedOperationException();
 			}
-		}
-
-		/// <summary>
-		/// The Builder's listed interfaces form staged steps: id, then type, then visit duration,
-		/// then the final build. A change to the required fields has to keep that chain in step.
-		/// </summary>
-		[SourceFile("Node.java")]
-		[ImplementsAttribute(new string[] { "com.draravan.jopt.config.types.Node$BuildFinal", "com.draravan.jopt.config.types.Node$IdBuildStage", "com.draravan.jopt.config.types.Node$TypeBuildStage", "com.draravan.jopt.config.types.Node$VisitDurationBuildStage" })]
-		public sealed class Builder : global::java.lang.Object
-		{
 		}
 	}
 }

@@ -81,7 +81,7 @@ namespace com.draravan.jopt.config.types
 		// This getter returns the field directly with no shim check, because the field is set
 		// before any shim-backed value is read.
 		[global::IKVM.Attributes.Signature("()Lcom/google/common/collect/ImmutableList<Lcom/draravan/jopt/config/types/WorkingHours;>;"), global::com.fasterxml.jackson.annotation.JsonPropertyAttribute(new object[] { (byte)64, "Lcom/fasterxml/jackson/annotation/JsonProperty;", "value", "workingHours" })]
-        public global::com.google.common.collect.ImmutableList workingHours()
+        public sealed override global::com.google.common.collect.ImmutableList workingHours()
         {
             return this.workingHoursValue;
         }

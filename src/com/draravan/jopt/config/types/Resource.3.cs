@@ -177,7 +177,7 @@ namespace com.draravan.jopt.config.types
 				checkNotIsSet(acceptableOverdistanceIsSet(), "acceptableOverdistance");
 				// A null quantity is rejected here. The value is stored only after the check
 				// passes, and the exception message names the attribute.
-				guf = (global::javax.measure.Quantity)java.util.Objects.requireNonNull((object)q, "acceptableOverdistance");
+				acceptableOverdistanceValue = (global::javax.measure.Quantity)java.util.Objects.requireNonNull((object)q, "acceptableOverdistance");
 				// Setting the bit is what marks the attribute as supplied. Without it the stored
 				// value would be ignored in favour of the inherited default, and the set-once
 				// check would let a second call through.
@@ -193,7 +193,7 @@ namespace com.draravan.jopt.config.types
 				// This follows the same set-once rule as every other optional attribute. A
 				// duplicate call throws and keeps the earlier duration.
 				checkNotIsSet(acceptableOvertimeIsSet(), "acceptableOvertime");
-				gud = (global::java.time.Duration)java.util.Objects.requireNonNull((object)d, "acceptableOvertime");
+				acceptableOvertimeValue = (global::java.time.Duration)java.util.Objects.requireNonNull((object)d, "acceptableOvertime");
 				optBits |= OPT_BIT_ACCEPTABLE_OVERTIME;
 				return this;
 			}
@@ -204,19 +204,19 @@ namespace com.draravan.jopt.config.types
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static string GetKey(Builder builder)
 			{
-				 return builder.gta;
+				 return builder.idValue;
 			}
 
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static ResourceType GetResourceKind(Builder builder)
 			{
-				 return builder.gtc;
+				 return builder.typeValue;
 			}
 
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static global::javax.measure.Quantity GetCapacityLimit(Builder builder)
 			{
-				 return builder.gtk;
+				 return builder.stayOutPolicyDistanceValue;
 			}
 
 			// This returns the list builder itself, not a built list. The caller decides when to
@@ -248,67 +248,67 @@ namespace com.draravan.jopt.config.types
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static StartReductionTimeDefinition GetStartReductionTimeDefinition(Builder builder)
 			{
-				 return builder.gtl;
+				 return builder.startReductionTimeDefinitionValue;
 			}
 
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static StartReductionTimePillarDefinition GetStartReductionTimePillarDefinition(Builder builder)
 			{
-				 return builder.gtm;
+				 return builder.startReductionTimePillarDefinitionValue;
 			}
 
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static StartReductionTimeIncludeDefinition GetStartReductionTimeIncludeDefinition(Builder builder)
 			{
-				 return builder.gtn;
+				 return builder.startReductionTimeIncludeDefinitionValue;
 			}
 
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static global::java.time.Duration GetReductionTimeSpan(Builder builder)
 			{
-				 return builder.gto;
+				 return builder.flexTimeValue;
 			}
 
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static global::java.time.Duration GetReductionTimePillarSpan(Builder builder)
 			{
-				 return builder.gtp;
+				 return builder.postFlexTimeValue;
 			}
 
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static Position GetPositionValue(Builder builder)
 			{
-				 return builder.gtd;
+				 return builder.positionValue;
 			}
 
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static global::java.time.Duration GetPreWorkSpan(Builder builder)
 			{
-				 return builder.gtr;
+				 return builder.maxPillarAfterHoursTimeValue;
 			}
 
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static global::java.time.Duration GetPostWorkSpan(Builder builder)
 			{
-				 return builder.gts;
+				 return builder.maxDriveTimeFirstNodeValue;
 			}
 
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static global::javax.measure.Quantity GetDistanceLimit(Builder builder)
 			{
-				 return builder.gtt;
+				 return builder.maxDriveDistanceFirstNodeValue;
 			}
 
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static global::java.time.Duration GetTimeLimit(Builder builder)
 			{
-				 return builder.gtu;
+				 return builder.maxDriveTimeLastNodeValue;
 			}
 
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static global::javax.measure.Quantity GetDistanceCap(Builder builder)
 			{
-				 return builder.gtv;
+				 return builder.maxDriveDistanceLastNodeValue;
 			}
 
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
@@ -320,7 +320,7 @@ namespace com.draravan.jopt.config.types
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static java.lang.Double GetCo2EmissionFactorValue(Builder builder)
 			{
-				 return builder.guk;
+				 return builder.co2emissionFactorValue;
 			}
 
 			// The Has...Flag accessors report whether the caller explicitly supplied an attribute.
@@ -335,7 +335,7 @@ namespace com.draravan.jopt.config.types
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static java.util.Optional GetLocationIdValue(Builder builder)
 			{
-				 return builder.gtb;
+				 return builder.locationIdValue;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), Modifiers(Modifiers.Static | Modifiers.Synthetic)]
@@ -353,7 +353,7 @@ namespace com.draravan.jopt.config.types
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static bool GetReductionFlagA(Builder builder)
 			{
-				 return builder.gtq;
+				 return builder.postFlexTimeOnlyOnOvertimeValue;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), Modifiers(Modifiers.Static | Modifiers.Synthetic)]
@@ -365,7 +365,7 @@ namespace com.draravan.jopt.config.types
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static double GetKilometerCostValue(Builder builder)
 			{
-				 return builder.gtw;
+				 return builder.kilometerCostValue;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), Modifiers(Modifiers.Static | Modifiers.Synthetic)]
@@ -377,7 +377,7 @@ namespace com.draravan.jopt.config.types
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static double GetHourCostValue(Builder builder)
 			{
-				 return builder.gtx;
+				 return builder.hourCostValue;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), Modifiers(Modifiers.Static | Modifiers.Synthetic)]
@@ -389,7 +389,7 @@ namespace com.draravan.jopt.config.types
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static double GetFixCostValue(Builder builder)
 			{
-				 return builder.gty;
+				 return builder.fixCostValue;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), Modifiers(Modifiers.Static | Modifiers.Synthetic)]
@@ -401,7 +401,7 @@ namespace com.draravan.jopt.config.types
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static global::java.time.Duration GetPreWorkDrivingSpan(Builder builder)
 			{
-				 return builder.gtz;
+				 return builder.preWorkDrivingTimeValue;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), Modifiers(Modifiers.Static | Modifiers.Synthetic)]
@@ -413,13 +413,13 @@ namespace com.draravan.jopt.config.types
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static global::java.time.Duration GetStrictOvertimeSpan(Builder builder)
 			{
-				 return builder.gte;
+				 return builder.maxTimeValue;
 			}
 
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static bool GetReductionOnlyFlag(Builder builder)
 			{
-				 return builder.gua;
+				 return builder.reductionTimeIncludedValue;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), Modifiers(Modifiers.Static | Modifiers.Synthetic)]
@@ -431,7 +431,7 @@ namespace com.draravan.jopt.config.types
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static bool GetSkillFlag(Builder builder)
 			{
-				 return builder.gub;
+				 return builder.reductionTimeOnlyForDrivingValue;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), Modifiers(Modifiers.Static | Modifiers.Synthetic)]
@@ -443,7 +443,7 @@ namespace com.draravan.jopt.config.types
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static double GetSkillEfficiencyValue(Builder builder)
 			{
-				 return builder.guc;
+				 return builder.skillEfficiencyFactorValue;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), Modifiers(Modifiers.Static | Modifiers.Synthetic)]
@@ -455,7 +455,7 @@ namespace com.draravan.jopt.config.types
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static global::java.time.Duration GetAcceptableOvertimeValue(Builder builder)
 			{
-				 return builder.gud;
+				 return builder.acceptableOvertimeValue;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), Modifiers(Modifiers.Static | Modifiers.Synthetic)]
@@ -467,7 +467,7 @@ namespace com.draravan.jopt.config.types
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static global::java.time.Duration GetStrictOvertimeValue(Builder builder)
 			{
-				 return builder.gue;
+				 return builder.strictOvertimeValue;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), Modifiers(Modifiers.Static | Modifiers.Synthetic)]
@@ -479,13 +479,13 @@ namespace com.draravan.jopt.config.types
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static global::javax.measure.Quantity GetAcceptableOverdistanceValue(Builder builder)
 			{
-				 return builder.gtf;
+				 return builder.maxDistanceValue;
 			}
 
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static global::javax.measure.Quantity GetAcceptableOverdistanceField(Builder builder)
 			{
-				 return builder.guf;
+				 return builder.acceptableOverdistanceValue;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), Modifiers(Modifiers.Static | Modifiers.Synthetic)]
@@ -497,7 +497,7 @@ namespace com.draravan.jopt.config.types
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static global::javax.measure.Quantity GetStrictOverdistanceValue(Builder builder)
 			{
-				 return builder.gug;
+				 return builder.strictOverdistanceValue;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), Modifiers(Modifiers.Static | Modifiers.Synthetic)]
@@ -509,7 +509,7 @@ namespace com.draravan.jopt.config.types
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static double GetAverageSpeedValue(Builder builder)
 			{
-				 return builder.guh;
+				 return builder.averageSpeedValue;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), Modifiers(Modifiers.Static | Modifiers.Synthetic)]
@@ -521,7 +521,7 @@ namespace com.draravan.jopt.config.types
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static java.util.List GetConstraintsValue(Builder builder)
 			{
-				 return builder.gui;
+				 return builder.constraintsValue;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), Modifiers(Modifiers.Static | Modifiers.Synthetic)]
@@ -533,7 +533,7 @@ namespace com.draravan.jopt.config.types
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static double GetConnectionTimeValue(Builder builder)
 			{
-				 return builder.guj;
+				 return builder.connectionTimeEfficiencyFactorValue;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), Modifiers(Modifiers.Static | Modifiers.Synthetic)]
@@ -545,13 +545,13 @@ namespace com.draravan.jopt.config.types
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static Position GetDestinationPositionValue(Builder builder)
 			{
-				 return builder.gtg;
+				 return builder.destinationPositionValue;
 			}
 
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static java.util.Optional GetResourceDepotValue(Builder builder)
 			{
-				 return builder.gul;
+				 return builder.resourceDepotValue;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), Modifiers(Modifiers.Static | Modifiers.Synthetic)]
@@ -563,25 +563,25 @@ namespace com.draravan.jopt.config.types
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static double GetOverallVisitValue(Builder builder)
 			{
-				 return builder.gum;
+				 return builder.overallVisitDurationEfficiencyValue;
 			}
 
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static StayOutDefinition GetStayOutDefinition(Builder builder)
 			{
-				 return builder.gth;
+				 return builder.stayOutDefinitionValue;
 			}
 
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static StayOutCycleDefinition GetStayOutCycleDefinition(Builder builder)
 			{
-				 return builder.gti;
+				 return builder.stayOutCycleDefinitionValue;
 			}
 
 			[Modifiers(Modifiers.Static | Modifiers.Synthetic)]
 			internal static global::java.time.Duration GetStayOutSpan(Builder builder)
 			{
-				 return builder.gtj;
+				 return builder.stayOutPolicyTimeValue;
 			}
 
 			// The addAll methods append to whatever the list already holds, so calling one twice
@@ -639,7 +639,7 @@ namespace com.draravan.jopt.config.types
 				// Calling averageSpeed a second time throws, because the check runs before the
 				// field is overwritten.
 				checkNotIsSet(averageSpeedIsSet(), "averageSpeed");
-				guh = (double)d;
+				averageSpeedValue = (double)d;
 				optBits |= OPT_BIT_AVERAGE_SPEED;
 				return this;
 			}
@@ -665,7 +665,7 @@ namespace com.draravan.jopt.config.types
 				checkNotIsSet(co2emissionFactorIsSet(), "co2emissionFactor");
 				// orElse(null) turns an empty Optional into null. The Optional itself must not be
 				// null, or the call throws.
-				guk = (java.lang.Double)o.orElse((object)null);
+				co2emissionFactorValue = (java.lang.Double)o.orElse((object)null);
 				optBits |= OPT_BIT_CO2EMISSION_FACTOR;
 				return this;
 			}
@@ -676,7 +676,7 @@ namespace com.draravan.jopt.config.types
 			public Resource.Builder connectionTimeEfficiencyFactor(double d)
 			{
 				checkNotIsSet(connectionTimeEfficiencyFactorIsSet(), "connectionTimeEfficiencyFactor");
-				guj = (double)d;
+				connectionTimeEfficiencyFactorValue = (double)d;
 				optBits |= OPT_BIT_CONNECTION_TIME_EFFICIENCY_FACTOR;
 				return this;
 			}
@@ -688,7 +688,7 @@ namespace com.draravan.jopt.config.types
 			{
 				checkNotIsSet(constraintsIsSet(), "constraints");
 				// A null list is rejected. An empty list is allowed and still counts as set.
-				gui = (java.util.List)java.util.Objects.requireNonNull((object)l, "constraints");
+				constraintsValue = (java.util.List)java.util.Objects.requireNonNull((object)l, "constraints");
 				optBits |= OPT_BIT_CONSTRAINTS;
 				return this;
 			}
@@ -701,7 +701,7 @@ namespace com.draravan.jopt.config.types
 				checkNotIsSet(destinationPositionIsSet(), "destinationPosition");
 				// Only the value inside the Optional is kept, and the Optional wrapper itself is
 				// not stored.
-				gtg = (Position)o.orElse((object)null);
+				destinationPositionValue = (Position)o.orElse((object)null);
 				optBits |= 2L;
 				return this;
 			}
@@ -713,7 +713,7 @@ namespace com.draravan.jopt.config.types
 			{
 				// Like the other scalar setters, this one allows one call per builder.
 				checkNotIsSet(fixCostIsSet(), "fixCost");
-				gty = (double)d;
+				fixCostValue = (double)d;
 				optBits |= OPT_BIT_FIX_COST;
 				return this;
 			}

@@ -22,7 +22,7 @@ namespace com.draravan.jopt.config.types
             /// </summary>
             BuildFinal BuildFinal.startReductionTimeDefinition(java.util.Optional b)
             {
-                StartReductionTimeDefinition(b);
+                startReductionTimeDefinition(b);
                 return this;
             }
 
@@ -32,49 +32,49 @@ namespace com.draravan.jopt.config.types
             /// </summary>
             BuildFinal BuildFinal.startReductionTimePillarDefinition(StartReductionTimePillarDefinition b)
             {
-                StartReductionTimePillarDefinition(b);
+                startReductionTimePillarDefinition(b);
                 return this;
             }
 
             BuildFinal BuildFinal.startReductionTimePillarDefinition(java.util.Optional b)
             {
-                StartReductionTimePillarDefinition(b);
+                startReductionTimePillarDefinition(b);
                 return this;
             }
 
             BuildFinal BuildFinal.startReductionTimeIncludeDefinition(StartReductionTimeIncludeDefinition b)
             {
-                StartReductionTimeIncludeDefinition(b);
+                startReductionTimeIncludeDefinition(b);
                 return this;
             }
 
             BuildFinal BuildFinal.startReductionTimeIncludeDefinition(java.util.Optional b)
             {
-                StartReductionTimeIncludeDefinition(b);
+                startReductionTimeIncludeDefinition(b);
                 return this;
             }
 
             BuildFinal BuildFinal.flexTime(java.time.Duration b)
             {
-                FlexTime(b);
+                flexTime(b);
                 return this;
             }
 
             BuildFinal BuildFinal.flexTime(java.util.Optional b)
             {
-                FlexTime(b);
+                flexTime(b);
                 return this;
             }
 
             BuildFinal BuildFinal.postFlexTime(java.time.Duration b)
             {
-                PostFlexTime(b);
+                postFlexTime(b);
                 return this;
             }
 
             BuildFinal BuildFinal.postFlexTime(java.util.Optional b)
             {
-                PostFlexTime(b);
+                postFlexTime(b);
                 return this;
             }
 
@@ -83,19 +83,19 @@ namespace com.draravan.jopt.config.types
             /// </summary>
             BuildFinal BuildFinal.postFlexTimeOnlyOnOvertime(bool b)
             {
-                SetPostFlexTimeOnlyOnOvertime(b);
+                postFlexTimeOnlyOnOvertime(b);
                 return this;
             }
 
             BuildFinal BuildFinal.maxPillarAfterHoursTime(java.time.Duration b)
             {
-                MaxPillarAfterHoursTime(b);
+                maxPillarAfterHoursTime(b);
                 return this;
             }
 
             BuildFinal BuildFinal.maxPillarAfterHoursTime(java.util.Optional b)
             {
-                MaxPillarAfterHoursTime(b);
+                maxPillarAfterHoursTime(b);
                 return this;
             }
 
@@ -105,13 +105,13 @@ namespace com.draravan.jopt.config.types
             /// </summary>
             BuildFinal BuildFinal.maxDriveTimeFirstNode(java.time.Duration b)
             {
-                SetMaxDriveTimeFirstNode(b);
+                maxDriveTimeFirstNode(b);
                 return this;
             }
 
             BuildFinal BuildFinal.maxDriveTimeFirstNode(java.util.Optional b)
             {
-                SetMaxDriveTimeFirstNode(b);
+                maxDriveTimeFirstNode(b);
                 return this;
             }
 
@@ -121,37 +121,37 @@ namespace com.draravan.jopt.config.types
             /// </summary>
             BuildFinal BuildFinal.maxDriveDistanceFirstNode(Quantity b)
             {
-                SetMaxDriveDistanceFirstNode(b);
+                maxDriveDistanceFirstNode(b);
                 return this;
             }
 
             BuildFinal BuildFinal.maxDriveDistanceFirstNode(java.util.Optional b)
             {
-                SetMaxDriveDistanceFirstNode(b);
+                maxDriveDistanceFirstNode(b);
                 return this;
             }
 
             BuildFinal BuildFinal.maxDriveTimeLastNode(java.time.Duration b)
             {
-                SetMaxDriveTimeLastNode(b);
+                maxDriveTimeLastNode(b);
                 return this;
             }
 
             BuildFinal BuildFinal.maxDriveTimeLastNode(java.util.Optional b)
             {
-                SetMaxDriveTimeLastNode(b);
+                maxDriveTimeLastNode(b);
                 return this;
             }
 
             BuildFinal BuildFinal.maxDriveDistanceLastNode(Quantity b)
             {
-                SetMaxDriveDistanceLastNode(b);
+                maxDriveDistanceLastNode(b);
                 return this;
             }
 
             BuildFinal BuildFinal.maxDriveDistanceLastNode(java.util.Optional b)
             {
-                SetMaxDriveDistanceLastNode(b);
+                maxDriveDistanceLastNode(b);
                 return this;
             }
 
@@ -160,43 +160,43 @@ namespace com.draravan.jopt.config.types
             /// </summary>
             BuildFinal BuildFinal.kilometerCost(double b)
             {
-                SetKilometerCost(b);
+                kilometerCost(b);
                 return this;
             }
 
             BuildFinal BuildFinal.hourCost(double b)
             {
-                SetHourCost(b);
+                hourCost(b);
                 return this;
             }
 
             BuildFinal BuildFinal.fixCost(double b)
             {
-                SetFixCost(b);
+                fixCost(b);
                 return this;
             }
 
             BuildFinal BuildFinal.preWorkDrivingTime(java.time.Duration b)
             {
-                SetPreWorkDrivingTime(b);
+                preWorkDrivingTime(b);
                 return this;
             }
 
             BuildFinal BuildFinal.isReductionTimeIncludedInTotalWorkingTime(bool b)
             {
-                SetReductionTimeIncludedInTotalWorkingTime(b);
+                isReductionTimeIncludedInTotalWorkingTime(b);
                 return this;
             }
 
             BuildFinal BuildFinal.isReductionTimeOnlyUsedForDriving(bool b)
             {
-                SetReductionTimeOnlyUsedForDriving(b);
+                isReductionTimeOnlyUsedForDriving(b);
                 return this;
             }
 
             BuildFinal BuildFinal.skillEfficiencyFactor(double b)
             {
-                SetSkillEfficiencyFactor(b);
+                skillEfficiencyFactor(b);
                 return this;
             }
 
@@ -206,13 +206,13 @@ namespace com.draravan.jopt.config.types
             /// </summary>
             BuildFinal BuildFinal.acceptableOvertime(java.time.Duration b)
             {
-                SetAcceptableOvertime(b);
+                acceptableOvertime(b);
                 return this;
             }
 
             BuildFinal BuildFinal.strictOvertime(java.time.Duration b)
             {
-                SetStrictOvertime(b);
+                strictOvertime(b);
                 return this;
             }
 
@@ -222,19 +222,19 @@ namespace com.draravan.jopt.config.types
             /// </summary>
             BuildFinal BuildFinal.acceptableOverdistance(Quantity b)
             {
-                SetAcceptableOverdistance(b);
+                acceptableOverdistance(b);
                 return this;
             }
 
             BuildFinal BuildFinal.strictOverdistance(Quantity b)
             {
-                SetStrictOverdistance(b);
+                strictOverdistance(b);
                 return this;
             }
 
             BuildFinal BuildFinal.averageSpeed(double b)
             {
-                SetAverageSpeed(b);
+                averageSpeed(b);
                 return this;
             }
 
@@ -244,13 +244,13 @@ namespace com.draravan.jopt.config.types
             /// </summary>
             BuildFinal BuildFinal.addQualifications(Qualification b)
             {
-                AppendQualifications(b);
+                addQualifications(b);
                 return this;
             }
 
             BuildFinal BuildFinal.addQualifications(Qualification[] b)
             {
-                AppendQualifications(b);
+                addQualifications(b);
                 return this;
             }
 
@@ -260,7 +260,7 @@ namespace com.draravan.jopt.config.types
             /// </summary>
             BuildFinal BuildFinal.addAllQualifications(java.lang.Iterable b)
             {
-                AppendAllQualifications(b);
+                addAllQualifications(b);
                 return this;
             }
 
@@ -269,13 +269,13 @@ namespace com.draravan.jopt.config.types
             /// </summary>
             BuildFinal BuildFinal.constraints(java.util.List b)
             {
-                SetConstraints(b);
+                constraints(b);
                 return this;
             }
 
             BuildFinal BuildFinal.connectionTimeEfficiencyFactor(double b)
             {
-                SetConnectionTimeEfficiencyFactor(b);
+                connectionTimeEfficiencyFactor(b);
                 return this;
             }
 
@@ -284,13 +284,13 @@ namespace com.draravan.jopt.config.types
             /// </summary>
             BuildFinal BuildFinal.co2emissionFactor(double b)
             {
-                SetCo2emissionFactor(b);
+                co2emissionFactor(b);
                 return this;
             }
 
             BuildFinal BuildFinal.co2emissionFactor(java.util.Optional b)
             {
-                SetCo2emissionFactor(b);
+                co2emissionFactor(b);
                 return this;
             }
 
@@ -299,13 +299,13 @@ namespace com.draravan.jopt.config.types
             /// </summary>
             BuildFinal BuildFinal.resourceDepot(java.util.Optional b)
             {
-                SetResourceDepot(b);
+                resourceDepot(b);
                 return this;
             }
 
             BuildFinal BuildFinal.overallVisitDurationEfficiency(double b)
             {
-                SetOverallVisitDurationEfficiency(b);
+                overallVisitDurationEfficiency(b);
                 return this;
             }
 
@@ -326,7 +326,7 @@ namespace com.draravan.jopt.config.types
             /// </summary>
             BuildFinal MaxDistanceBuildStage.maxDistance(Quantity b)
             {
-                SetMaxDistance(b);
+                maxDistance(b);
                 return this;
             }
 

@@ -63,7 +63,6 @@ namespace com.draravan.jopt.config.types {
 			}
 		}
 		
-		[System.Obsolete]
 		[java.lang.Deprecated()]
 		[com.fasterxml.jackson.databind.annotation.JsonDeserialize()]
 		[com.fasterxml.jackson.annotation.JsonAutoDetect(new object[] {(byte) 64, "Lcom/fasterxml/jackson/annotation/JsonAutoDetect;", "fieldVisibility", new object[] {(byte) 101, "Lcom/fasterxml/jackson/annotation/JsonAutoDetect$Visibility;", "NONE"}})]

@@ -191,7 +191,7 @@ namespace com.draravan.jopt.config.types
             {
                 // This setter assigns its list and sets no presence flag, unlike the other setters
                 // here. A caller cannot learn from a flag whether qualifications were read.
-                this.Constraints = value;
+                this.Qualifications = value;
             }
 
             [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/List<Lcom/draravan/jopt/config/types/Constraint;>;)V")]
@@ -657,21 +657,6 @@ namespace com.draravan.jopt.config.types
                 // Throws even though a value may have been set.
                 throw new global::java.lang.UnsupportedOperationException();
             }
-        }
-
-        // The builder is declared to implement the staged build interfaces. The order in which
-        // stages are called is fixed by those interfaces, not by this empty body.
-        [global::IKVM.Attributes.SourceFile(null)]
-        [global::IKVM.Attributes.Implements(new string[] {
-            "com.draravan.jopt.config.types.Resource$BuildFinal",
-            "com.draravan.jopt.config.types.Resource$IdBuildStage",
-            "com.draravan.jopt.config.types.Resource$MaxDistanceBuildStage",
-            "com.draravan.jopt.config.types.Resource$MaxTimeBuildStage",
-            "com.draravan.jopt.config.types.Resource$PositionBuildStage",
-            "com.draravan.jopt.config.types.Resource$TypeBuildStage"
-        })]
-        public sealed class Builder : global::java.lang.Object
-        {
         }
     }
 }

@@ -79,7 +79,7 @@ namespace com.draravan.jopt.config.types
 		public sealed override java.util.Optional co2emissionFactor()
 		{
 			// Empty when the stored factor is null; callers never receive null from this getter.
-			return java.util.Optional.ofNullable(this.co2emissionFactorValue);
+			return java.util.Optional.ofNullable(this.co2EmissionFactorValue);
 		}
 
 		/// <summary>
@@ -94,7 +94,7 @@ namespace com.draravan.jopt.config.types
 		}
 
 		[JsonProperty("maxDistance")]
-		public sealed override Quantity<Length> maxDistance()
+		public sealed override Quantity maxDistance()
 		{
 			return this.maxDistanceValue;
 		}
@@ -138,7 +138,7 @@ namespace com.draravan.jopt.config.types
 		/// </summary>
 		[JsonProperty("acceptableOverdistance")]
 		[JsonInclude(value = Include.CUSTOM, valueFilter = typeof(InlcusionFilter.DefaultQuantityValueMinus1Filter))]
-		public sealed override Quantity<Length> acceptableOverdistance()
+		public sealed override Quantity acceptableOverdistance()
 		{
 			InitShim @as;
 		  if ((@as = this.initShim) != null)
@@ -193,11 +193,11 @@ namespace com.draravan.jopt.config.types
 		}
 
 		/// <summary>
-		/// Not an override, unlike most accessors; initial load and the capacity lists always come
+		/// Initial load and the capacity lists always come
 		/// from stored values, never from initShim.
 		/// </summary>
 		[JsonProperty("initialLoad")]
-		public com.google.common.collect.ImmutableList initialLoad()
+		public sealed override com.google.common.collect.ImmutableList initialLoad()
 		{
 			return this.initialLoadValue;
 		}
@@ -207,19 +207,19 @@ namespace com.draravan.jopt.config.types
 		/// stored capacities through it.
 		/// </summary>
 		[JsonProperty("capacity")]
-		public com.google.common.collect.ImmutableList<java.lang.Double> capacity()
+		public sealed override com.google.common.collect.ImmutableList capacity()
 		{
 			return this.capacityValue;
 		}
 
 		[JsonProperty("capacityDegPerStop")]
-		public com.google.common.collect.ImmutableList<java.lang.Double> capacityDegPerStop()
+		public sealed override com.google.common.collect.ImmutableList capacityDegPerStop()
 		{
 			return this.capacityDegPerStopValue;
 		}
 
 		[JsonProperty("minDegratedCapacity")]
-		public com.google.common.collect.ImmutableList minDegratedCapacity()
+		public sealed override com.google.common.collect.ImmutableList minDegratedCapacity()
 		{
 			return this.minDegratedCapacityValue;
 		}
@@ -318,7 +318,7 @@ namespace com.draravan.jopt.config.types
 		  {
 			  return @as.isReductionTimeOnlyUsedForDriving();
 		  }
-		  return this.reductionTimeOnlyForDrivingValue;
+		  return this.isReductionTimeOnlyUsedForDrivingValue;
 		}
 
 		/// <summary>
@@ -332,7 +332,7 @@ namespace com.draravan.jopt.config.types
 		  {
 			  return @as.isReductionTimeIncludedInTotalWorkingTime();
 		  }
-		  return this.reductionTimeIncludedValue;
+		  return this.isReductionTimeIncludedInTotalWorkingTimeValue;
 		}
 
 		[JsonProperty("postFlexTime")]
@@ -377,7 +377,7 @@ namespace com.draravan.jopt.config.types
 		/// Qualifications bypass initShim and always read the stored immutable list.
 		/// </summary>
 		[JsonProperty("qualifications")]
-		public com.google.common.collect.ImmutableList<Qualification> qualifications()
+		public sealed override com.google.common.collect.ImmutableList qualifications()
 		{
 			return this.qualificationsValue;
 		}

@@ -1,3 +1,4 @@
+using NullableAttribute = javax.annotation.NullableAttribute;
 using System.ComponentModel;
 
 using System.Runtime.CompilerServices;

@@ -40,7 +40,7 @@ namespace com.draravan.jopt.config.types
         /// <returns> An immutable list of the {@code routes} attribute </returns>
         [Signature("()Lcom/google/common/collect/ImmutableList<Lcom/draravan/jopt/config/types/Route;>;")]
         [global::com.fasterxml.jackson.annotation.JsonProperty(new object[] { (byte)64, "Lcom/fasterxml/jackson/annotation/JsonProperty;", "value", "routes" })]
-        public ImmutableList routes() => routesValue;
+        public override ImmutableList routes() => routesValue;
 
         /// <summary>
         /// Creates a solution builder.
@@ -213,7 +213,7 @@ namespace com.draravan.jopt.config.types
         /// Jackson entry point in delegating mode: the JSON is first bound to Json, then copied
         /// through the builder so the usual checks and defaults apply.
         /// </summary>
-        [System.Obsolete]
+        [global::System.Obsolete]
         [Deprecated]
         [global::com.fasterxml.jackson.annotation.JsonCreator(new object[] { (byte)64, "Lcom/fasterxml/jackson/annotation/JsonCreator;", "mode", new object[] { (byte)101, "Lcom/fasterxml/jackson/annotation/JsonCreator+Mode, jopt/core-7/4/8-with-dep-pg-legacy, Version=0/0/0/0, Culture=neutral, PublicKeyToken=null;", "DELEGATING" } })]
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -257,7 +257,7 @@ namespace com.draravan.jopt.config.types
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Bridge | Modifiers.Synthetic)]
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         [global::com.fasterxml.jackson.annotation.JsonProperty(new object[] { (byte)64, "Lcom/fasterxml/jackson/annotation/JsonProperty;", "value", "routes" })]
         public List RoutesAsList() => routes();
 
@@ -419,7 +419,7 @@ namespace com.draravan.jopt.config.types
         /// Holds raw JSON values during deserialization only; field auto-detection is off, so just
         /// the annotated setters are bound.
         /// </summary>
-        [System.Obsolete]
+        [global::System.Obsolete]
         [Deprecated]
         [com.fasterxml.jackson.databind.annotation.JsonDeserialize(new object[] { (byte)64, "Lcom/fasterxml/jackson/databind/annotation/JsonDeserialize;" })]
         [com.fasterxml.jackson.annotation.JsonAutoDetect(new object[] { (byte)64, "Lcom/fasterxml/jackson/annotation/JsonAutoDetect;", "fieldVisibility", new object[] { (byte)101, "Lcom/fasterxml/jackson/annotation/JsonAutoDetect+Visibility, jopt/core-7/4/8-with-dep-pg-legacy, Version=0/0/0/0, Culture=neutral, PublicKeyToken=null;", "NONE" } })]

@@ -1,3 +1,5 @@
+using NullableAttribute = javax.annotation.NullableAttribute;
+using IKVM.Attributes;
 using com.draravan.jopt.config;
 using com.fasterxml.jackson.annotation;
 using com.fasterxml.jackson.databind.annotation;

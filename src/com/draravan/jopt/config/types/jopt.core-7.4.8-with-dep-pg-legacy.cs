@@ -30,7 +30,7 @@ namespace com.draravan.jopt.config.types
             "value",
             "constraints"
         })]
-        public global::com.google.common.collect.ImmutableList constraints()
+        public sealed override global::com.google.common.collect.ImmutableList constraints()
         {
             // The list is built from the builder once in the constructor and returned as is,
             // without the shim. It is never null but may be empty.
@@ -336,7 +336,7 @@ namespace com.draravan.jopt.config.types
             "load"
         })]
         [SignatureAttribute("()Lcom/google/common/collect/ImmutableList<Ljava/lang/Double;>;")]
-        public global::com.google.common.collect.ImmutableList load()
+        public sealed override global::com.google.common.collect.ImmutableList load()
         {
             return this.loadValue;
         }
@@ -507,7 +507,7 @@ namespace com.draravan.jopt.config.types
             "value",
             "openingHours"
         })]
-        public global::com.google.common.collect.ImmutableList openingHours()
+        public sealed override global::com.google.common.collect.ImmutableList openingHours()
         {
             return this.openingHoursValue;
         }
@@ -560,7 +560,7 @@ namespace com.draravan.jopt.config.types
             "value",
             "qualifications"
         })]
-        public global::com.google.common.collect.ImmutableList qualifications()
+        public sealed override global::com.google.common.collect.ImmutableList qualifications()
         {
             return this.qualificationsValue;
         }
@@ -832,5 +832,519 @@ namespace com.draravan.jopt.config.types
             // thread that sees the cleared shim also sees the filled fields.
             Thread.MemoryBarrier();
         }
+
+        private static global::java.util.Optional superLocationId(Node node)
+        {
+            return node.baseLocationId();
+        }
+
+        private global::java.util.Optional baseLocationId()
+        {
+            return base.locationId();
+        }
+
+        private static global::java.lang.Double superFixCost(Node node)
+        {
+            return node.baseFixCost();
+        }
+
+        private global::java.lang.Double baseFixCost()
+        {
+            return base.fixCost();
+        }
+
+        private static int superPriority(Node node)
+        {
+            return node.basePriority();
+        }
+
+        private int basePriority()
+        {
+            return base.priority();
+        }
+
+        private static int superPriorityFirst(Node node)
+        {
+            return node.basePriorityFirst();
+        }
+
+        private int basePriorityFirst()
+        {
+            return base.priorityFirst();
+        }
+
+        private static int superPriorityLast(Node node)
+        {
+            return node.basePriorityLast();
+        }
+
+        private int basePriorityLast()
+        {
+            return base.priorityLast();
+        }
+
+        private static bool superIsStayNode(Node node)
+        {
+            return node.baseIsStayNode();
+        }
+
+        private bool baseIsStayNode()
+        {
+            return base.isStayNode();
+        }
+
+        private static bool superIsWorkNode(Node node)
+        {
+            return node.baseIsWorkNode();
+        }
+
+        private bool baseIsWorkNode()
+        {
+            return base.isWorkNode();
+        }
+
+        private static bool superIsUnassigned(Node node)
+        {
+            return node.baseIsUnassigned();
+        }
+
+        private bool baseIsUnassigned()
+        {
+            return base.isUnassigned();
+        }
+
+        private static bool superIsWaitOnEarlyArrival(Node node)
+        {
+            return node.baseIsWaitOnEarlyArrival();
+        }
+
+        private bool baseIsWaitOnEarlyArrival()
+        {
+            return base.isWaitOnEarlyArrival();
+        }
+
+        private static bool superIsWaitOnEarlyArrivalFirstNode(Node node)
+        {
+            return node.baseIsWaitOnEarlyArrivalFirstNode();
+        }
+
+        private bool baseIsWaitOnEarlyArrivalFirstNode()
+        {
+            return base.isWaitOnEarlyArrivalFirstNode();
+        }
+
+        private static bool superIsOpeningHoursIncludesDuration(Node node)
+        {
+            return node.baseIsOpeningHoursIncludesDuration();
+        }
+
+        private bool baseIsOpeningHoursIncludesDuration()
+        {
+            return base.isOpeningHoursIncludesDuration();
+        }
+
+        private static bool superIsOptional(Node node)
+        {
+            return node.baseIsOptional();
+        }
+
+        private bool baseIsOptional()
+        {
+            return base.isOptional();
+        }
+
+        private static bool superIsCausingIdleTimeCost(Node node)
+        {
+            return node.baseIsCausingIdleTimeCost();
+        }
+
+        private bool baseIsCausingIdleTimeCost()
+        {
+            return base.isCausingIdleTimeCost();
+        }
+
+        private static bool superIsOptimizable(Node node)
+        {
+            return node.baseIsOptimizable();
+        }
+
+        private bool baseIsOptimizable()
+        {
+            return base.isOptimizable();
+        }
+
+        private static NodeColor superNodeColor(Node node)
+        {
+            return node.baseNodeColor();
+        }
+
+        private NodeColor baseNodeColor()
+        {
+            return base.nodeColor();
+        }
+
+        private static int superMinAutoFilterProtectedExecutions(Node node)
+        {
+            return node.baseMinAutoFilterProtectedExecutions();
+        }
+
+        private int baseMinAutoFilterProtectedExecutions()
+        {
+            return base.minAutoFilterProtectedExecutions();
+        }
+
+        private static global::java.util.Optional superNodeDepot(Node node)
+        {
+            return node.baseNodeDepot();
+        }
+
+        private global::java.util.Optional baseNodeDepot()
+        {
+            return base.nodeDepot();
+        }
+
+        private static bool superRouteDependentVisitDuration(Node node)
+        {
+            return node.baseRouteDependentVisitDuration();
+        }
+
+        private bool baseRouteDependentVisitDuration()
+        {
+            return base.routeDependentVisitDuration();
+        }
+
+        private static global::java.time.Duration superMinVisitDuration(Node node)
+        {
+            return node.baseMinVisitDuration();
+        }
+
+        private global::java.time.Duration baseMinVisitDuration()
+        {
+            return base.minVisitDuration();
+        }
+
+        private static global::java.time.Duration superJointVisitDuration(Node node)
+        {
+            return node.baseJointVisitDuration();
+        }
+
+        private global::java.time.Duration baseJointVisitDuration()
+        {
+            return base.jointVisitDuration();
+        }
+
+        private static global::java.util.Optional superReturnStartDuration(Node node)
+        {
+            return node.baseReturnStartDuration();
+        }
+
+        private global::java.util.Optional baseReturnStartDuration()
+        {
+            return base.returnStartDuration();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private bool equalTo(Node another)
+        {
+            // Every attribute is compared. The offered node, load dimension and lockdown time may be
+            // null, so all references go through Objects.equals.
+            return global::java.util.Objects.equals(this.idValue, another.idValue)
+                && global::java.util.Objects.equals(this.locationIdValue, another.locationIdValue)
+                && global::java.util.Objects.equals(this.typeValue, another.typeValue)
+                && global::java.util.Objects.equals(this.openingHoursValue, another.openingHoursValue)
+                && global::java.util.Objects.equals(this.visitDurationValue, another.visitDurationValue)
+                && global::java.util.Objects.equals(this.constraintsValue, another.constraintsValue)
+                && global::java.util.Objects.equals(this.offeredNodeValue, another.offeredNodeValue)
+                && global::java.util.Objects.equals(this.loadDimensionValue, another.loadDimensionValue)
+                && global::java.util.Objects.equals(this.loadValue, another.loadValue)
+                && global::java.util.Objects.equals(this.qualificationsValue, another.qualificationsValue)
+                && global::java.util.Objects.equals(this.lockdownTimeValue, another.lockdownTimeValue)
+                && global::java.util.Objects.equals(this.fixCostValue, another.fixCostValue)
+                && this.priorityValue == another.priorityValue
+                && this.priorityFirstValue == another.priorityFirstValue
+                && this.priorityLastValue == another.priorityLastValue
+                && this.isStayNodeValue == another.isStayNodeValue
+                && this.isWorkNodeValue == another.isWorkNodeValue
+                && this.isUnassignedValue == another.isUnassignedValue
+                && this.isWaitOnEarlyArrivalValue == another.isWaitOnEarlyArrivalValue
+                && this.isWaitOnEarlyArrivalFirstNodeValue == another.isWaitOnEarlyArrivalFirstNodeValue
+                && this.isOpeningHoursIncludesDurationValue == another.isOpeningHoursIncludesDurationValue
+                && this.isOptionalValue == another.isOptionalValue
+                && this.isCausingIdleTimeCostValue == another.isCausingIdleTimeCostValue
+                && this.isOptimizableValue == another.isOptimizableValue
+                && global::java.util.Objects.equals(this.nodeColorValue, another.nodeColorValue)
+                && this.minAutoFilterProtectedExecutionsValue == another.minAutoFilterProtectedExecutionsValue
+                && global::java.util.Objects.equals(this.nodeDepotValue, another.nodeDepotValue)
+                && this.routeDependentVisitDurationValue == another.routeDependentVisitDurationValue
+                && global::java.util.Objects.equals(this.minVisitDurationValue, another.minVisitDurationValue)
+                && global::java.util.Objects.equals(this.jointVisitDurationValue, another.jointVisitDurationValue)
+                && global::java.util.Objects.equals(this.returnStartDurationValue, another.returnStartDurationValue);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public sealed override bool equals([javax.annotation.Nullable] object obj)
+        {
+            if ((object)this == obj)
+            {
+                return true;
+            }
+            return obj is Node && this.equalTo((Node)obj);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public sealed override int hashCode()
+        {
+            // h = 5381, then h += (h << 5) + hash(attribute) for each attribute, in the order of equalTo.
+            int h = 5381;
+            h += (h << 5) + global::java.util.Objects.hashCode(this.idValue);
+            h += (h << 5) + global::java.util.Objects.hashCode(this.locationIdValue);
+            h += (h << 5) + global::java.util.Objects.hashCode(this.typeValue);
+            h += (h << 5) + global::java.util.Objects.hashCode(this.openingHoursValue);
+            h += (h << 5) + global::java.util.Objects.hashCode(this.visitDurationValue);
+            h += (h << 5) + global::java.util.Objects.hashCode(this.constraintsValue);
+            h += (h << 5) + global::java.util.Objects.hashCode(this.offeredNodeValue);
+            h += (h << 5) + global::java.util.Objects.hashCode(this.loadDimensionValue);
+            h += (h << 5) + global::java.util.Objects.hashCode(this.loadValue);
+            h += (h << 5) + global::java.util.Objects.hashCode(this.qualificationsValue);
+            h += (h << 5) + global::java.util.Objects.hashCode(this.lockdownTimeValue);
+            h += (h << 5) + global::java.util.Objects.hashCode(this.fixCostValue);
+            h += (h << 5) + this.priorityValue;
+            h += (h << 5) + this.priorityFirstValue;
+            h += (h << 5) + this.priorityLastValue;
+            h += (h << 5) + (this.isStayNodeValue ? 1231 : 1237);
+            h += (h << 5) + (this.isWorkNodeValue ? 1231 : 1237);
+            h += (h << 5) + (this.isUnassignedValue ? 1231 : 1237);
+            h += (h << 5) + (this.isWaitOnEarlyArrivalValue ? 1231 : 1237);
+            h += (h << 5) + (this.isWaitOnEarlyArrivalFirstNodeValue ? 1231 : 1237);
+            h += (h << 5) + (this.isOpeningHoursIncludesDurationValue ? 1231 : 1237);
+            h += (h << 5) + (this.isOptionalValue ? 1231 : 1237);
+            h += (h << 5) + (this.isCausingIdleTimeCostValue ? 1231 : 1237);
+            h += (h << 5) + (this.isOptimizableValue ? 1231 : 1237);
+            h += (h << 5) + global::java.util.Objects.hashCode(this.nodeColorValue);
+            h += (h << 5) + this.minAutoFilterProtectedExecutionsValue;
+            h += (h << 5) + global::java.util.Objects.hashCode(this.nodeDepotValue);
+            h += (h << 5) + (this.routeDependentVisitDurationValue ? 1231 : 1237);
+            h += (h << 5) + global::java.util.Objects.hashCode(this.minVisitDurationValue);
+            h += (h << 5) + global::java.util.Objects.hashCode(this.jointVisitDurationValue);
+            h += (h << 5) + global::java.util.Objects.hashCode(this.returnStartDurationValue);
+            return h;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public sealed override string toString()
+        {
+            return global::com.google.common.@base.MoreObjects.toStringHelper("Node").omitNullValues().add("id", this.idValue).add("locationId", this.locationIdValue).add("type", this.typeValue).add("openingHours", this.openingHoursValue).add("visitDuration", this.visitDurationValue).add("constraints", this.constraintsValue).add("offeredNode", this.offeredNodeValue).add("loadDimension", this.loadDimensionValue).add("load", this.loadValue).add("qualifications", this.qualificationsValue).add("lockdownTime", (object)this.lockdownTimeValue).add("fixCost", (object)this.fixCostValue).add("priority", this.priorityValue).add("priorityFirst", this.priorityFirstValue).add("priorityLast", this.priorityLastValue).add("isStayNode", this.isStayNodeValue).add("isWorkNode", this.isWorkNodeValue).add("isUnassigned", this.isUnassignedValue).add("isWaitOnEarlyArrival", this.isWaitOnEarlyArrivalValue).add("isWaitOnEarlyArrivalFirstNode", this.isWaitOnEarlyArrivalFirstNodeValue).add("isOpeningHoursIncludesDuration", this.isOpeningHoursIncludesDurationValue).add("isOptional", this.isOptionalValue).add("isCausingIdleTimeCost", this.isCausingIdleTimeCostValue).add("isOptimizable", this.isOptimizableValue).add("nodeColor", this.nodeColorValue).add("minAutoFilterProtectedExecutions", this.minAutoFilterProtectedExecutionsValue).add("nodeDepot", this.nodeDepotValue).add("routeDependentVisitDuration", this.routeDependentVisitDurationValue).add("minVisitDuration", this.minVisitDurationValue).add("jointVisitDuration", this.jointVisitDurationValue).add("returnStartDuration", this.returnStartDurationValue).toString();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static Node validate(Node instance)
+        {
+            // The base check rejects a node without opening hours.
+            instance.check();
+            return instance;
+        }
+
+        [System.Obsolete]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [com.fasterxml.jackson.annotation.JsonCreator(mode = com.fasterxml.jackson.annotation.JsonCreator.Mode.__Enum.DELEGATING)]
+        internal static Node fromJson(Node.Json json)
+        {
+            // Required attributes and lists are passed on when present. Every other attribute is passed
+            // on only when its setter was called, so absent ones keep the base defaults.
+            Node.Builder builder = (Node.Builder)Node.builder();
+            if (json.idValue != null)
+            {
+                builder.id(json.idValue);
+            }
+            if (json.locationIdIsSet)
+            {
+                builder.locationId(json.locationIdValue);
+            }
+            if (json.typeValue != null)
+            {
+                builder.type(json.typeValue);
+            }
+            if (json.openingHoursValue != null)
+            {
+                builder.addAllOpeningHours(json.openingHoursValue);
+            }
+            if (json.visitDurationValue != null)
+            {
+                builder.visitDuration(json.visitDurationValue);
+            }
+            if (json.constraintsValue != null)
+            {
+                builder.addAllConstraints(json.constraintsValue);
+            }
+            if (json.offeredNodeIsSet)
+            {
+                builder.offeredNode(json.offeredNodeValue);
+            }
+            if (json.loadDimensionIsSet)
+            {
+                builder.loadDimension(json.loadDimensionValue);
+            }
+            if (json.loadValue != null)
+            {
+                builder.addAllLoad(json.loadValue);
+            }
+            if (json.qualificationsValue != null)
+            {
+                builder.addAllQualifications(json.qualificationsValue);
+            }
+            if (json.lockdownTimeIsSet)
+            {
+                builder.lockdownTime(json.lockdownTimeValue);
+            }
+            if (json.fixCostIsSet)
+            {
+                builder.fixCost(json.fixCostValue);
+            }
+            if (json.priorityIsSet)
+            {
+                builder.priority(json.priorityValue);
+            }
+            if (json.priorityFirstIsSet)
+            {
+                builder.priorityFirst(json.priorityFirstValue);
+            }
+            if (json.priorityLastIsSet)
+            {
+                builder.priorityLast(json.priorityLastValue);
+            }
+            if (json.isStayNodeIsSet)
+            {
+                builder.isStayNode(json.isStayNodeValue);
+            }
+            if (json.isWorkNodeIsSet)
+            {
+                builder.isWorkNode(json.isWorkNodeValue);
+            }
+            if (json.isUnassignedIsSet)
+            {
+                builder.isUnassigned(json.isUnassignedValue);
+            }
+            if (json.isWaitOnEarlyArrivalIsSet)
+            {
+                builder.isWaitOnEarlyArrival(json.isWaitOnEarlyArrivalValue);
+            }
+            if (json.isWaitOnEarlyArrivalFirstNodeIsSet)
+            {
+                builder.isWaitOnEarlyArrivalFirstNode(json.isWaitOnEarlyArrivalFirstNodeValue);
+            }
+            if (json.isOpeningHoursIncludesDurationIsSet)
+            {
+                builder.isOpeningHoursIncludesDuration(json.isOpeningHoursIncludesDurationValue);
+            }
+            if (json.isOptionalIsSet)
+            {
+                builder.isOptional(json.isOptionalValue);
+            }
+            if (json.isCausingIdleTimeCostIsSet)
+            {
+                builder.isCausingIdleTimeCost(json.isCausingIdleTimeCostValue);
+            }
+            if (json.isOptimizableIsSet)
+            {
+                builder.isOptimizable(json.isOptimizableValue);
+            }
+            if (json.nodeColorIsSet)
+            {
+                builder.nodeColor(json.nodeColorValue);
+            }
+            if (json.minAutoFilterProtectedExecutionsIsSet)
+            {
+                builder.minAutoFilterProtectedExecutions(json.minAutoFilterProtectedExecutionsValue);
+            }
+            if (json.nodeDepotIsSet)
+            {
+                builder.nodeDepot(json.nodeDepotValue);
+            }
+            if (json.routeDependentVisitDurationIsSet)
+            {
+                builder.routeDependentVisitDuration(json.routeDependentVisitDurationValue);
+            }
+            if (json.minVisitDurationIsSet)
+            {
+                builder.minVisitDuration(json.minVisitDurationValue);
+            }
+            if (json.jointVisitDurationIsSet)
+            {
+                builder.jointVisitDuration(json.jointVisitDurationValue);
+            }
+            if (json.returnStartDurationIsSet)
+            {
+                builder.returnStartDuration(json.returnStartDurationValue);
+            }
+            return builder.build();
+        }
+
+        private string idValue;
+
+        private global::java.util.Optional locationIdValue;
+
+        private NodeType typeValue;
+
+        private global::com.google.common.collect.ImmutableList openingHoursValue;
+
+        private global::java.time.Duration visitDurationValue;
+
+        private global::com.google.common.collect.ImmutableList constraintsValue;
+
+        [javax.annotation.Nullable]
+        private OfferedNode offeredNodeValue;
+
+        [javax.annotation.Nullable]
+        private LoadDimension loadDimensionValue;
+
+        private global::com.google.common.collect.ImmutableList loadValue;
+
+        private global::com.google.common.collect.ImmutableList qualificationsValue;
+
+        [javax.annotation.Nullable]
+        private global::java.lang.Long lockdownTimeValue;
+
+        private global::java.lang.Double fixCostValue;
+
+        private int priorityValue;
+
+        private int priorityFirstValue;
+
+        private int priorityLastValue;
+
+        private bool isStayNodeValue;
+
+        private bool isWorkNodeValue;
+
+        private bool isUnassignedValue;
+
+        private bool isWaitOnEarlyArrivalValue;
+
+        private bool isWaitOnEarlyArrivalFirstNodeValue;
+
+        private bool isOpeningHoursIncludesDurationValue;
+
+        private bool isOptionalValue;
+
+        private bool isCausingIdleTimeCostValue;
+
+        private bool isOptimizableValue;
+
+        private NodeColor nodeColorValue;
+
+        private int minAutoFilterProtectedExecutionsValue;
+
+        private global::java.util.Optional nodeDepotValue;
+
+        private bool routeDependentVisitDurationValue;
+
+        private global::java.time.Duration minVisitDurationValue;
+
+        private global::java.time.Duration jointVisitDurationValue;
+
+        private global::java.util.Optional returnStartDurationValue;
+
+        [System.NonSerialized]
+        private volatile Node.InitShim initShim;
     }
 }

@@ -24,7 +24,7 @@ namespace com.draravan.jopt.config.json.types
 		"son/types/JSONConfig;>;")]
 	[global::IKVM.Attributes.SourceFile(null)]
 	[Serializable()]
-	public abstract class AbstractJSONConfig : global::com.draravan.jopt.config.types.ext.ICheckConfigExtension
+	public abstract class AbstractJSONConfig : global::java.lang.Object, global::com.draravan.jopt.config.types.ext.ICheckConfigExtension
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal AbstractJSONConfig()
@@ -64,19 +64,19 @@ namespace com.draravan.jopt.config.json.types
 		/// still allowed by the type.
 		/// </summary>
 		[IKVM.Attributes.Signature("()Ljava/util/Optional<Lcom/draravan/jopt/config/json/types/OptimizationKeySetting;>;")]
-        [io.swagger.v3.oas.annotations.media.Schema(description = "The keySetting", name = "keySetting", required = true)]
+        [global::io.swagger.v3.oas.annotations.media.Schema(description = "The keySetting", name = "keySetting", required = true)]
         public abstract global::java.util.Optional keySetting();
 		/// <summary>
 		/// Optional in the schema; when empty, no text solution is supplied with the config.
 		/// </summary>
 		[IKVM.Attributes.Signature("()Ljava/util/Optional<Lcom/draravan/jopt/config/json/types/TextSolution;>;")]
-        [io.swagger.v3.oas.annotations.media.Schema(description = "The textSolution", name = "textSolution", required = false)]
+        [global::io.swagger.v3.oas.annotations.media.Schema(description = "The textSolution", name = "textSolution", required = false)]
         public abstract global::java.util.Optional textSolution();[global::com.fasterxml.jackson.annotation.JsonIgnoreProperties(ignoreUnknown = true)]
 		[global::com.fasterxml.jackson.databind.annotation.JsonDeserialize(@as = typeof(global::com.draravan.jopt.config.json.types.OptimizationKeySetting))]
 		[global::com.fasterxml.jackson.databind.annotation.JsonSerialize(@as = typeof(global::com.draravan.jopt.config.json.types.OptimizationKeySetting))]
 		[global::IKVM.Attributes.SourceFile(null)]
 		[Serializable()]
-		public abstract class AbstractOptimizationKeySetting
+		public abstract class AbstractOptimizationKeySetting : global::java.lang.Object
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			internal AbstractOptimizationKeySetting()
@@ -95,7 +95,7 @@ namespace com.draravan.jopt.config.json.types
 		[global::com.fasterxml.jackson.databind.annotation.JsonSerialize(@as = typeof(global::com.draravan.jopt.config.json.types.TextSolution))]
 		[global::IKVM.Attributes.SourceFile(null)]
 		[Serializable()]
-		public abstract class AbstractTextSolution
+		public abstract class AbstractTextSolution : global::java.lang.Object
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			internal AbstractTextSolution()

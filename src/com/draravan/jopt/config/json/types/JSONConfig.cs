@@ -1,3 +1,4 @@
+using NullableAttribute = javax.annotation.NullableAttribute;
 using com.draravan.jopt.config.json.types;
 using com.draravan.jopt.config.types;
 using com.fasterxml.jackson.annotation;

@@ -1,3 +1,4 @@
+using NullableAttribute = javax.annotation.NullableAttribute;
 using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
@@ -29,7 +30,6 @@ namespace com.draravan.jopt.config.json.types
 		[JsonProperty(
 		value = "jsonLicense"
 		)]
-		[Name("jsonLicense")]
 		public sealed override string jsonLicense()
 		{
 			return jsonLicenseValue;
@@ -85,7 +85,6 @@ namespace com.draravan.jopt.config.json.types
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		[Name("equals")]
 		[Modifiers(Modifiers.Public)]
 		public sealed override bool equals([Nullable] object obj)
 		{
@@ -101,7 +100,6 @@ namespace com.draravan.jopt.config.json.types
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		[Name("hashCode")]
 		[Modifiers(Modifiers.Public)]
 		public sealed override int hashCode()
 		{
@@ -111,7 +109,6 @@ namespace com.draravan.jopt.config.json.types
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		[Name("toString")]
 		[Modifiers(Modifiers.Public)]
 		public sealed override string toString()
 		{
@@ -311,7 +308,6 @@ namespace com.draravan.jopt.config.json.types
 			[JsonProperty(
 			value = "jsonLicense"
 			)]
-			[Name("setJsonLicense")]
 			[Modifiers(Modifiers.Public)]
 			[Signature("(Ljava/lang/String;)V")]
 			public void setJsonLicense(string value)
@@ -320,7 +316,6 @@ namespace com.draravan.jopt.config.json.types
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			[Name("jsonLicense")]
 			[Modifiers(Modifiers.Public)]
 			[Signature("()Ljava/lang/String;")]
 			public sealed override string jsonLicense()

@@ -1,3 +1,4 @@
+using NullableAttribute = javax.annotation.NullableAttribute;
 using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
@@ -61,7 +62,6 @@ namespace com.draravan.jopt.config.json.types
 		[JsonProperty(
 		value = "textSolution"
 		)]
-		[Name("textSolution")]
 		public sealed override string textSolution()
 		{
 			return textSolutionValue;
@@ -80,7 +80,6 @@ namespace com.draravan.jopt.config.json.types
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		[Name("equals")]
 		[Modifiers(Modifiers.Public)]
 		public sealed override bool equals([Nullable] object obj)
 		{
@@ -96,7 +95,6 @@ namespace com.draravan.jopt.config.json.types
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		[Name("hashCode")]
 		[Modifiers(Modifiers.Public)]
 		public sealed override int hashCode()
 		{
@@ -105,7 +103,6 @@ namespace com.draravan.jopt.config.json.types
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		[Name("toString")]
 		[Modifiers(Modifiers.Public)]
 		public sealed override string toString()
 		{
@@ -297,7 +294,6 @@ namespace com.draravan.jopt.config.json.types
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[Signature("(Ljava/lang/String;)V")]
-			[Name("setTextSolution")]
 			[JsonProperty(
 			value = "textSolution"
 			)]
@@ -309,7 +305,6 @@ namespace com.draravan.jopt.config.json.types
 
 			[Modifiers(Modifiers.Public)]
 			[Signature("()Ljava/lang/String;")]
-			[Name("textSolution")]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public sealed override string textSolution()
 			{

@@ -1,3 +1,4 @@
+using NullableAttribute = javax.annotation.NullableAttribute;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using java.util;

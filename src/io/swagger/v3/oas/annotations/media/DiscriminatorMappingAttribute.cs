@@ -13,7 +13,7 @@ namespace io.swagger.v3.oas.annotations.media
 	/// </summary>
 	[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
 	[global::IKVM.Attributes.Implements(new string[] { "io.swagger.v3.oas.annotations.media.DiscriminatorMapping" })]
-	[global::System.AttributeUsage(0)]
+	[global::System.AttributeUsage(global::System.AttributeTargets.All)]
 	public sealed class DiscriminatorMappingAttribute : global::ikvm.@internal.AnnotationAttributeBase, global::io.swagger.v3.oas.annotations.media.DiscriminatorMapping
 	{
 

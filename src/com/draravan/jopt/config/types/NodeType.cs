@@ -1,0 +1,20 @@
+using com.fasterxml.jackson.annotation;
+
+namespace com.draravan.jopt.config.types
+{
+	// Polymorphic Node type; the "typeName" property selects the concrete subtype.
+	[JsonTypeInfo(use = JsonTypeInfo.Id.__Enum.NAME, include = JsonTypeInfo.As.__Enum.EXISTING_PROPERTY, property = "typeName")]
+	[JsonSubTypes(new object[] {
+		(byte)64, "Lcom/fasterxml/jackson/annotation/JsonSubTypes;",
+		"value", new object[] {
+			(byte)91,
+			new object[] { (byte)64, "Lcom/fasterxml/jackson/annotation/JsonSubTypes$Type;", "value", typeof(GeoNode), "name", "Geo" },
+			new object[] { (byte)64, "Lcom/fasterxml/jackson/annotation/JsonSubTypes$Type;", "value", typeof(EventNode), "name", "Event" },
+			new object[] { (byte)64, "Lcom/fasterxml/jackson/annotation/JsonSubTypes$Type;", "value", typeof(IdleEventNode), "name", "IdleEvent" }
+		}
+	})]
+	public interface NodeType
+	{
+		string typeName();
+	}
+}

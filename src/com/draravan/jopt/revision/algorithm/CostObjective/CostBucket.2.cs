@@ -1,0 +1,10 @@
+namespace com.draravan.jopt.revision.algorithm.CostObjective
+{
+	public sealed partial class CostBucket
+	{
+		public sealed partial class Builder2
+		{
+			private global::com.google.common.collect.ImmutableList.Builder itemsBuilder;
+		}
+	}
+}
