@@ -271,10 +271,10 @@ namespace com.draravan.jopt.config.types
         }
 
         /// <summary>
-        /// Delegates to the base class factory, which takes no header argument.
+        /// A solution with the given ident and routes and no header.
         /// </summary>
         [HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
-        public static Solution of(Optional ident, List routes) => AbstractOptimizationConfig.AbstractSolution.of(ident, routes);
+        public static Solution of(Optional ident, List routes) => of(ident, Optional.empty(), routes);
 
         [SourceFile("Solution.java")]
         internal class ConstructorTag : java.lang.Object
