@@ -527,8 +527,8 @@ namespace com.draravan.jopt.assessment.costassessor
 				}
 			}
 			// When duty hours do not have to cover the visit itself, lateness up to the visit
-			// duration is forgiven. The reduction uses the local lateDeviation, not the holder
-			// value that the shifts above may have changed.
+			// duration is forgiven. The reduction uses the holder value, which the shifts above may
+			// have changed, not the local lateDeviation.
 			if (!dutyHoursIncludeVisit && holder.isLate())
 			{
 				if (holder.getLateDeviation() <= visitDuration)
@@ -540,7 +540,7 @@ namespace com.draravan.jopt.assessment.costassessor
 				}
 				else
 				{
-					holder.setLateDeviation(lateDeviation - visitDuration);
+					holder.setLateDeviation(holder.getLateDeviation() - visitDuration);
 				}
 			}
 			if (holder.getIdleTime() > 0L)
@@ -655,7 +655,6 @@ namespace com.draravan.jopt.assessment.costassessor
 					curVisitorLoad[node.getUnloadAllDimension()] = 0.0;
 					visitationUseful = true;
 					unloadAll = true;
-					curVisitorLoad[dimension] = resource.getCapacity()[dimension];
 				}
 				else if (resource.getCapacity().Length > dimension)
 				{

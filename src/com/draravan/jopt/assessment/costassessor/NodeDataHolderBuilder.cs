@@ -104,7 +104,7 @@ namespace com.draravan.jopt.assessment.costassessor
 			holder.setIsDelocatedIdleTime(isDelocatedIdleTime);
 			// The clock is read again here, so the controller's time has to stay the same between
 			// the two reads for the leg figures to stay consistent.
-			return costAssessor.a(propertyProvider, route, distance, travelTime, (INode)element, holder, ((IJoinedDetailController)route.getJoinedDetailController()).getCurAbsoluteClockTime(), isFirstNode);
+			return costAssessor.EvaluateNodeArrival(propertyProvider, route, distance, travelTime, (INode)element, holder, ((IJoinedDetailController)route.getJoinedDetailController()).getCurAbsoluteClockTime(), isFirstNode);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
