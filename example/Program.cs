@@ -1,3 +1,6 @@
+using com.draravan.jopt.config.json.framework;
+using com.draravan.jopt.config.json.io;
+using com.draravan.jopt.config.json.types;
 using com.draravan.jopt.config.types;
 using com.google.common.collect;
 using java.time;
@@ -36,8 +39,15 @@ public static class Program
 			.build();
 	}
 
-	public static void Main()
+	public static void Main(string[] args)
 	{
+		// Given a JSON config file, run that one instead.
+		if (args.Length > 0)
+		{
+			Run(((RestOptimization)JSONOptimization.getMapper().readValue(System.IO.File.ReadAllText(args[0]), ikvm.@internal.ClassLiteral<RestOptimization>.Value)).asConfig());
+			return;
+		}
+
 		List nodes = ImmutableList.of(
 			Stop("Koeln", 50.9333, 6.95, "08:00", "12:00"),
 			Stop("Essen", 51.45, 7.0167, "09:00", "15:00"),
@@ -51,7 +61,28 @@ public static class Program
 
 		// OptimizationConfig.of checks the whole config and throws IllegalConfigException on errors.
 		OptimizationConfig config = OptimizationConfig.of(Optional.of("Example"), nodes, resources, ImmutableList.of(),
-			ImmutableList.of(), Optional.empty(), Optional.empty(), Optional.empty(), Optional.empty());
+			ImmutableList.of(), Optional.empty(), Optional.empty(), Optional.empty(),
+			Optional.of(JSONConfig.builder().keySetting(OptimizationKeySetting.of("public")).build()));
 		System.Console.WriteLine(config);
+
+		// The same config as JSON, read back.
+		string json = JSONOptimization.asJSON(config);
+		System.Console.WriteLine(json);
+		RestOptimization read = (RestOptimization)JSONOptimization.getMapper().readValue(json, ikvm.@internal.ClassLiteral<RestOptimization>.Value);
+		System.Console.WriteLine("Read back equal: " + read.asConfig().equals(config));
+
+		// Written to a BZip2 file and read back.
+		string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "example-config.json.bz2");
+		new BZip2JsonCoudOptimizationIO().writeConfig(config, file);
+		System.Console.WriteLine("File read back equal: " + new BZip2JsonCoudOptimizationIO().readConfig(file).equals(config));
+
+		Run(config);
+	}
+
+	// Runs the config and prints the finished config's text solution.
+	private static void Run(OptimizationConfig config)
+	{
+		OptimizationConfig finished = (OptimizationConfig)new JSONOptimization().startAsynchConfigFuture(config).get();
+		System.Console.WriteLine(((TextSolution)((JSONConfig)finished.extension().get()).textSolution().get()).textSolution());
 	}
 }

@@ -1,3 +1,5 @@
+using com.draravan.jopt.config.convert;
+using com.draravan.jopt.config.json.framework;
 using com.draravan.jopt.config.json.types;
 using com.draravan.jopt.config.serialize;
 using com.draravan.jopt.config.types;
@@ -53,7 +55,7 @@ namespace Library.Tests
 			Resource jack = Resource.builder().id("Jack").type(CapacityResource.builder().build()).position(At(50.1167, 7.68333))
 				.maxTime(Duration.ofHours(10)).maxDistance(Quantities.getQuantity(Double.valueOf(1200.0), Units.sdy)).addWorkingHours(shift).build();
 			LinkedHashMap properties = new LinkedHashMap();
-			properties.put("JOpt.Algorithm.PreOptimization.SA.NumIterations", "10000");
+			properties.put("JoptNumIterations", "10000");
 			JSONConfig extension = JSONConfig.builder().keySetting(OptimizationKeySetting.of("public-key"))
 				.textSolution(TextSolution.of("Route 1: Koeln, Essen")).timeOut(Duration.ofMinutes(5)).build();
 			return OptimizationConfig.of(Optional.of("tour"), ImmutableList.of(koeln, essen), ImmutableList.of(jack), ImmutableList.of(), ImmutableList.of(),
@@ -65,9 +67,15 @@ namespace Library.Tests
 		{
 			OptimizationConfig config = Config();
 
-			RestOptimization rest = (RestOptimization)Read(Write(config), typeof(RestOptimization));
+			RestOptimization rest = (RestOptimization)JSONOptimization.getMapper().readValue(JSONOptimization.asJSON(config), ClassLiteral<RestOptimization>.Value);
 
 			Assert.Equal(config, rest.asConfig());
+		}
+
+		[Fact]
+		public void NoConfigIsNoJson()
+		{
+			Assert.Throws<ConvertException>(() => JSONOptimization.asJSON(null));
 		}
 
 		[Fact]

@@ -1,0 +1,135 @@
+using com.draravan.jopt.config;
+using com.draravan.jopt.config.convert;
+using com.draravan.jopt.config.json.framework;
+using com.draravan.jopt.config.json.types;
+using com.draravan.jopt.config.json.types.ext;
+using com.draravan.jopt.config.types;
+using com.draravan.jopt.framework.inputplausibility.properties;
+using com.google.common.collect;
+using java.time;
+using java.util;
+using tec.units.ri.quantity;
+using tec.units.ri.unit;
+using Xunit;
+
+namespace Library.Tests
+{
+	public class RunTests
+	{
+		private static readonly ZoneId Utc = ZoneId.of("UTC");
+
+		private static readonly Instant Begin = Instant.parse("2026-01-05T08:00:00Z");
+
+		private static Position At(double latitude, double longitude)
+		{
+			return Position.builder().latitude(latitude).longitude(longitude).build();
+		}
+
+		private static Node Stop(string id, Position position)
+		{
+			return Node.builder().id(id).type(GeoNode.of(position, Optional.empty())).visitDuration(Duration.ofMinutes(10))
+				.addOpeningHours(OpeningHours.builder().begin(Begin).end(Begin.plus(Duration.ofHours(10))).zoneId(Utc).build()).build();
+		}
+
+		private static Resource Driver(string id, Position position)
+		{
+			return Resource.builder().id(id).type(CapacityResource.of()).position(position).maxTime(Duration.ofHours(10))
+				.maxDistance(Quantities.getQuantity(java.lang.Double.valueOf(500000.0), Units.sdy))
+				.addWorkingHours(WorkingHours.builder().begin(Begin).end(Begin.plus(Duration.ofHours(10))).zoneId(Utc).build()).build();
+		}
+
+		// Four stops east of Jack along the equator, Jill far away: one degree of longitude there is
+		// about 111.2 km.
+		private static OptimizationConfig Config(string key, Map options)
+		{
+			List nodes = ImmutableList.of(Stop("A", At(0, 0.1)), Stop("B", At(0, 0.2)), Stop("C", At(0, 0.3)), Stop("D", At(0, 0.4)));
+			List resources = ImmutableList.of(Driver("Jack", At(0, 0)), Driver("Jill", At(40, 40)));
+			Optional extension = key == null ? Optional.empty() : Optional.of(JSONConfig.builder().keySetting(OptimizationKeySetting.of(key)).build());
+			return OptimizationConfig.of(Optional.of("run"), nodes, resources, ImmutableList.of(), ImmutableList.of(),
+				Optional.of(OptimizationOptions.of(options)), Optional.empty(), Optional.empty(), extension);
+		}
+
+		private static Map Options(int iterations, int generations)
+		{
+			LinkedHashMap options = new LinkedHashMap();
+			options.put("JoptNumIterations", iterations.ToString());
+			options.put("JoptGenerationCount", generations.ToString());
+			return options;
+		}
+
+		[Fact]
+		public void RunGivesTheFinishedConfigWithItsSolution()
+		{
+			OptimizationConfig finished = (OptimizationConfig)new JSONOptimization().startAsynchConfigFuture(Config("public", Options(100, 100))).get();
+
+			Route route = (Route)((Solution)finished.solution().get()).routes().get(0);
+			Assert.Equal("Jack", route.resourceId());
+			Assert.Equal(ImmutableList.of("A", "B", "C", "D"), route.optimizableElementIds());
+			Assert.True(((Route)((Solution)finished.solution().get()).routes().get(1)).optimizableElementIds().isEmpty());
+			// The resource's default average speed over about 11.1 km to A, then a ten-minute visit
+			// and another 11.1 km to B.
+			RouteElementDetail a = (RouteElementDetail)route.elementDetails().get(0);
+			RouteElementDetail b = (RouteElementDetail)route.elementDetails().get(1);
+			Resource jack = (Resource)finished.resources().get(0);
+			long legMillis = (long)(11119.5 / jack.averageSpeed() * 1000);
+			Assert.InRange(a.arrivalTime().toEpochMilli() - Begin.toEpochMilli(), legMillis - 1000, legMillis + 1000);
+			Assert.Equal(a.departureTime().plus(b.transitionTime()), b.arrivalTime());
+			Assert.Equal(Duration.ofMinutes(10), Duration.ofMillis(a.departureTime().toEpochMilli() - a.arrivalTime().toEpochMilli()));
+			string text = ((TextSolution)((JSONConfig)finished.extension().get()).textSolution().get()).textSolution();
+			Assert.Contains("Route 0 of Jack", text);
+			Assert.Contains("  D: arrival " + ((RouteElementDetail)route.elementDetails().get(3)).arrivalTime(), text);
+		}
+
+		[Theory]
+		[InlineData("", 20000, 5000, 10000, 1000)]
+		[InlineData("my-Public-key", 20000, 500, 10000, 500)]
+		public void PublicRunsAreCapped(string key, int iterations, int generations, int cappedIterations, int cappedGenerations)
+		{
+			JSONOptimization optimization = new JSONOptimization();
+			optimization.startAsynchConfigFuture(Config(key, Options(iterations, generations))).get();
+
+			PropertyProviderHelper helper = optimization.getPropertyProvider().getPropertyProviderHelper();
+			Assert.Equal(cappedIterations, helper.getJoptNumIterations());
+			Assert.Equal(cappedGenerations, helper.getjOptGenerationCount());
+		}
+
+		[Fact]
+		public void RunNeedsAConfigAndItsExtension()
+		{
+			Assert.Throws<java.lang.IllegalStateException>(() => new JSONOptimization().startAsynchConfigFuture());
+			ConvertException e = Assert.Throws<ConvertException>(() => new JSONOptimization().startAsynchConfigFuture(Config(null, Options(1, 1))));
+			Assert.Equal("Missing TourOptimizer Extension in config, is empty.", e.getMessage());
+		}
+
+		[Fact]
+		public void AsConfigTakesTheExtensionAndProperties()
+		{
+			JSONConfig extension = JSONConfig.builder().keySetting(OptimizationKeySetting.of("key")).build();
+			JSONOptimization optimization = new JSONOptimization(Config("key", Options(1, 1)));
+			Properties properties = new Properties();
+			properties.setProperty("JoptGenerationCount", "7");
+
+			OptimizationConfig config = optimization.asConfig(extension, properties);
+
+			Assert.Equal(extension, config.extension().get());
+			Assert.Equal("7", ((OptimizationOptions)config.optimizationOptions().get()).properties().get("JoptGenerationCount"));
+			Assert.Throws<ConvertException>(() => optimization.asConfig(null));
+			Assert.Throws<ConvertException>(() => optimization.asConfig(extension, null));
+		}
+
+		[Fact]
+		public void BridgeExportsTheAppliedConfig()
+		{
+			ExtensionConfigBridge bridge = new ExtensionConfigBridge(new JSONConfigExtension(), ikvm.@internal.ClassLiteral<JSONConfig>.Value);
+			OptimizationConfig config = Config("key", Options(1, 1));
+			com.draravan.jopt.framework.body.IOptimization optimization = new JSONOptimization();
+
+			bridge.ApplyConfig(config, optimization);
+			OptimizationConfig exported = bridge.ExportConfig(ExportTarget.of(optimization));
+
+			Assert.Equal(config.nodes(), exported.nodes());
+			Assert.Equal(config.resources(), exported.resources());
+			Assert.Equal("NOT AVAILABLE", ((TextSolution)((JSONConfig)exported.extension().get()).textSolution().get()).textSolution());
+		}
+	}
+}
