@@ -144,7 +144,8 @@ namespace com.draravan.jopt.member.unit.hours
 			}
 		}
 
-		private static Optional toMillis(Optional duration)
+		// Milliseconds, empty when there is no duration.
+		internal static Optional toMillis(Optional duration)
 		{
 			return duration.isPresent() ? Optional.of(Long.valueOf(((Duration)duration.get()).toMillis())) : Optional.empty();
 		}

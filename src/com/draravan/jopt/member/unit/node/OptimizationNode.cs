@@ -4,7 +4,6 @@ using com.draravan.jopt.member.unit.color;
 using com.draravan.jopt.member.unit.condition;
 using com.draravan.jopt.member.unit.filter.auto.collecting;
 using com.draravan.jopt.member.unit.hours;
-using com.draravan.jopt.member.unit.nodeedge;
 using com.draravan.jopt.member.unit.pnd.depot.node;
 using com.draravan.jopt.member.unit.relation.node2node;
 using com.draravan.jopt.member.unit.violation;
@@ -17,15 +16,9 @@ namespace com.draravan.jopt.member.unit.node
 {
 	// A node of an optimization, made from a config Node: its opening hours as duty hours, its
 	// visit durations in seconds, its place, load and timing flags.
-	public class OptimizationNode : Object, INode
+	public class OptimizationNode : OptimizationElement, INode
 	{
-		private readonly string id;
-
-		private readonly ArrayList originalDutyHours = new ArrayList();
-
 		private List activeDutyHours;
-
-		private readonly Optional position;
 
 		private int visitDuration;
 
@@ -59,8 +52,6 @@ namespace com.draravan.jopt.member.unit.node
 
 		private int lastNodeInRouteImportance;
 
-		private double fixCost;
-
 		private bool causingIdleTimeCost;
 
 		private bool optional;
@@ -91,8 +82,6 @@ namespace com.draravan.jopt.member.unit.node
 
 		private List autoFilterConstraints = new ArrayList();
 
-		private readonly HashMap qualifications = new HashMap();
-
 		private readonly ArrayList node2NodeRelations = new ArrayList();
 
 		private readonly ArrayList violations = new ArrayList();
@@ -101,17 +90,8 @@ namespace com.draravan.jopt.member.unit.node
 
 		private readonly ArrayList lastKnownAttachedAndRemovedResIds = new ArrayList();
 
-		private readonly HashMap nodeConnectionsFromElement = new HashMap();
-
-		public OptimizationNode(Node node)
+		public OptimizationNode(Node node) : base(node.id(), node.type() is GeoNode ? Optional.of(((GeoNode)node.type()).position()) : Optional.empty(), toDutyHours(node.openingHours()))
 		{
-			id = node.id();
-			Iterator openingHours = node.openingHours().iterator();
-			while (openingHours.hasNext())
-			{
-				originalDutyHours.add(new DutyHours((OpeningHours)openingHours.next()));
-			}
-			position = node.type() is GeoNode ? Optional.of(((GeoNode)node.type()).position()) : Optional.empty();
 			visitDuration = (int)node.visitDuration().getSeconds();
 			setJointVisitDuration(node.jointVisitDuration());
 			minVisitDuration = (int)node.minVisitDuration().getSeconds();
@@ -139,7 +119,7 @@ namespace com.draravan.jopt.member.unit.node
 			importance = node.priority();
 			firstNodeInRouteImportance = node.priorityFirst();
 			lastNodeInRouteImportance = node.priorityLast();
-			fixCost = node.fixCost().doubleValue();
+			setFixCost(node.fixCost().doubleValue());
 			causingIdleTimeCost = node.isCausingIdleTimeCost();
 			optional = node.isOptional();
 			stayNode = node.isStayNode();
@@ -159,6 +139,17 @@ namespace com.draravan.jopt.member.unit.node
 			nodeDepot = node.nodeDepot();
 		}
 
+		private static ArrayList toDutyHours(List openingHours)
+		{
+			ArrayList dutyHours = new ArrayList();
+			Iterator iterator = openingHours.iterator();
+			while (iterator.hasNext())
+			{
+				dutyHours.add(new DutyHours((OpeningHours)iterator.next()));
+			}
+			return dutyHours;
+		}
+
 		// The node of a config Node: a pillar node for a GeoNode with a pillar, else a plain node.
 		public static OptimizationNode of(Node node)
 		{
@@ -169,47 +160,17 @@ namespace com.draravan.jopt.member.unit.node
 			return new OptimizationNode(node);
 		}
 
-		public string getId()
-		{
-			return id;
-		}
-
 		// The active duty hours: all of them, or those chosen by tempSetActiveDutyHours.
 		[Signature("()Ljava/util/List<Lcom/draravan/jopt/member/unit/hours/IDutyHours;>;")]
-		public List getDutyHours()
+		public override List getDutyHours()
 		{
-			return activeDutyHours != null ? activeDutyHours : originalDutyHours;
-		}
-
-		[Signature("()Ljava/util/Optional<Lcom/draravan/jopt/config/types/Position;>;")]
-		public Optional getPosition()
-		{
-			return position;
-		}
-
-		public bool hasRealGeoLocation()
-		{
-			return position.isPresent();
-		}
-
-		// Keeps a connection that starts at this element, under the id of the element it leads to.
-		public void putNodeConnectionFromElement(INodeConnectorItem connection)
-		{
-			nodeConnectionsFromElement.put(connection.getToOptimizationElement().getId(), connection);
-		}
-
-		// The connections kept by putNodeConnectionFromElement, by the id of the element they lead
-		// to.
-		[Signature("()Ljava/util/Map<Ljava/lang/String;Lcom/draravan/jopt/member/unit/nodeedge/INodeConnectorItem;>;")]
-		public Map getNodeConnectionsFromElement()
-		{
-			return nodeConnectionsFromElement;
+			return activeDutyHours != null ? activeDutyHours : getOriginalDutyHours();
 		}
 
 		[Signature("()Ljava/util/List<Lcom/draravan/jopt/member/unit/hours/IDutyHours;>;")]
 		public List getOriginalDutyHours()
 		{
-			return originalDutyHours;
+			return base.getDutyHours();
 		}
 
 		public void resetDutyHoursTempActivation()
@@ -220,6 +181,7 @@ namespace com.draravan.jopt.member.unit.node
 		[Signature("(Ljava/util/Set<Ljava/lang/Integer;>;)V")]
 		public void tempSetActiveDutyHours(Set activeIndices)
 		{
+			List originalDutyHours = getOriginalDutyHours();
 			ArrayList active = new ArrayList();
 			for (int index = 0; index < originalDutyHours.size(); index++)
 			{
@@ -595,17 +557,6 @@ namespace com.draravan.jopt.member.unit.node
 			return lastKnownAttachedAndRemovedResIds;
 		}
 
-		[Signature("()Ljava/util/Map<Ljava/lang/Class<+Lcom/draravan/jopt/member/unit/condition/IQualification;>;Lcom/draravan/jopt/member/unit/condition/IQualification;>;")]
-		public Map getQualifications()
-		{
-			return qualifications;
-		}
-
-		public void addQualification(IQualification qualification)
-		{
-			qualifications.put(Class.forType(qualification.GetType()), qualification);
-		}
-
 		public double getIndividualOfferedNodeMultiplier()
 		{
 			return individualOfferedNodeMultiplier;
@@ -634,16 +585,6 @@ namespace com.draravan.jopt.member.unit.node
 		public void setIsCausingIdleTimeCost(bool isCausingIdleTimeCost)
 		{
 			causingIdleTimeCost = isCausingIdleTimeCost;
-		}
-
-		public double getFixCost()
-		{
-			return fixCost;
-		}
-
-		public void setFixCost(double fixCost)
-		{
-			this.fixCost = fixCost;
 		}
 
 		public bool isOptional()
@@ -696,11 +637,6 @@ namespace com.draravan.jopt.member.unit.node
 		public List getViolations()
 		{
 			return violations;
-		}
-
-		public override string toString()
-		{
-			return new StringBuilder(GetType().Name).append("[").append(id).append("]").toString();
 		}
 	}
 }

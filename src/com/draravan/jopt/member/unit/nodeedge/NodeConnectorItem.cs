@@ -67,8 +67,7 @@ namespace com.draravan.jopt.member.unit.nodeedge
 		[Signature("(Ljavax/measure/Quantity<Ljavax/measure/quantity/Length;>;)V")]
 		public void setDistance(Quantity distance)
 		{
-			double value = distance.getValue().doubleValue();
-			distanceMeter = "km".Equals(distance.getUnit().toString()) ? value * 1000.0 : value;
+			distanceMeter = OptimizationResource.toMeter(distance);
 		}
 
 		public long getTimeMillis(IResource resource, Instant time)

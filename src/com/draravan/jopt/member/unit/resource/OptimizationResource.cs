@@ -1,7 +1,5 @@
 using com.draravan.jopt.config.types;
-using com.draravan.jopt.member.unit.condition;
 using com.draravan.jopt.member.unit.hours;
-using com.draravan.jopt.member.unit.nodeedge;
 using IKVM.Attributes;
 using java.lang;
 using java.time;
@@ -12,15 +10,9 @@ namespace com.draravan.jopt.member.unit.resource
 {
 	// A resource of an optimization, made from a config Resource: its working hours as duty
 	// hours, its place, speed, costs and limits, and its load and capacity per load dimension.
-	public class OptimizationResource : Object, IResource
+	public class OptimizationResource : OptimizationElement, IResource
 	{
 		private static readonly Unit METRE_PER_SECOND = new Unit("m/s");
-
-		private readonly string id;
-
-		private readonly Position position;
-
-		private readonly ArrayList workingHours = new ArrayList();
 
 		private readonly double[] capacity;
 
@@ -40,10 +32,6 @@ namespace com.draravan.jopt.member.unit.resource
 
 		private readonly Optional reductionTimeOnlyUsedForDrivingPillar;
 
-		private readonly HashMap qualifications = new HashMap();
-
-		private readonly HashMap nodeConnectionsFromElement = new HashMap();
-
 		private double avgSpeed;
 
 		private Optional flexTimeMillis;
@@ -55,8 +43,6 @@ namespace com.draravan.jopt.member.unit.resource
 		private double perHourCost;
 
 		private double perKilometerCost;
-
-		private double fixCost;
 
 		private double skillEfficiencyFactor;
 
@@ -74,27 +60,20 @@ namespace com.draravan.jopt.member.unit.resource
 
 		private double destinationLongitude;
 
-		public OptimizationResource(Resource resource)
+		public OptimizationResource(Resource resource) : base(resource.id(), Optional.of(resource.position()), toDutyHours(resource.workingHours()))
 		{
-			id = resource.id();
-			position = resource.position();
-			Iterator iterator = resource.workingHours().iterator();
-			while (iterator.hasNext())
-			{
-				workingHours.add(new DutyHours((WorkingHours)iterator.next()));
-			}
 			capacity = toArray(resource.capacity());
 			initialLoad = toArray(resource.initialLoad());
 			capacityDegradationPerStop = toArray(resource.capacityDegPerStop());
 			minimalDegratedCapacity = toArray(resource.minDegratedCapacity());
 			avgSpeed = resource.averageSpeed();
-			flexTimeMillis = toMillis(resource.flexTime());
-			maxPillarAfterHoursTime = toMillis(resource.maxPillarAfterHoursTime());
+			flexTimeMillis = DutyHours.toMillis(resource.flexTime());
+			maxPillarAfterHoursTime = DutyHours.toMillis(resource.maxPillarAfterHoursTime());
 			maxWorkingTime = resource.maxTime();
 			maxDistanceMeter = toMeter(resource.maxDistance());
 			perHourCost = resource.hourCost();
 			perKilometerCost = resource.kilometerCost();
-			fixCost = resource.fixCost();
+			setFixCost(resource.fixCost());
 			skillEfficiencyFactor = resource.skillEfficiencyFactor();
 			acceptableOverdistanceMeter = toMeter(resource.acceptableOverdistance());
 			acceptableOvertimeSeconds = resource.acceptableOvertime().getSeconds();
@@ -128,6 +107,17 @@ namespace com.draravan.jopt.member.unit.resource
 			}
 		}
 
+		private static ArrayList toDutyHours(List workingHours)
+		{
+			ArrayList dutyHours = new ArrayList();
+			Iterator iterator = workingHours.iterator();
+			while (iterator.hasNext())
+			{
+				dutyHours.add(new DutyHours((WorkingHours)iterator.next()));
+			}
+			return dutyHours;
+		}
+
 		// Null for an empty list.
 		private static double[] toArray(List values)
 		{
@@ -143,66 +133,30 @@ namespace com.draravan.jopt.member.unit.resource
 			return array;
 		}
 
-		private static Optional toMillis(Optional duration)
-		{
-			return duration.isPresent() ? Optional.of(Long.valueOf(((Duration)duration.get()).toMillis())) : Optional.empty();
-		}
-
 		// Metres, or kilometres when the quantity's unit is km.
-		private static double toMeter(Quantity length)
+		internal static double toMeter(Quantity length)
 		{
 			double value = length.getValue().doubleValue();
 			return "km".Equals(length.getUnit().toString()) ? value * 1000.0 : value;
 		}
 
-		public string getId()
-		{
-			return id;
-		}
-
-		// The working hours, one route each.
-		[Signature("()Ljava/util/List<Lcom/draravan/jopt/member/unit/hours/IDutyHours;>;")]
-		public List getDutyHours()
-		{
-			return workingHours;
-		}
-
-		// The same list as getDutyHours.
+		// The working hours, one route each: the same list as getDutyHours.
 		[Signature("()Ljava/util/List<Lcom/draravan/jopt/member/unit/hours/IWorkingHours;>;")]
 		public List getWorkingHours()
 		{
-			return workingHours;
-		}
-
-		[Signature("()Ljava/util/Optional<Lcom/draravan/jopt/config/types/Position;>;")]
-		public Optional getPosition()
-		{
-			return Optional.of(position);
-		}
-
-		public bool hasRealGeoLocation()
-		{
-			return true;
-		}
-
-		// Keeps a connection that starts at this element, under the id of the element it leads to.
-		public void putNodeConnectionFromElement(INodeConnectorItem connection)
-		{
-			nodeConnectionsFromElement.put(connection.getToOptimizationElement().getId(), connection);
-		}
-
-		// The connections kept by putNodeConnectionFromElement, by the id of the element they lead
-		// to.
-		[Signature("()Ljava/util/Map<Ljava/lang/String;Lcom/draravan/jopt/member/unit/nodeedge/INodeConnectorItem;>;")]
-		public Map getNodeConnectionsFromElement()
-		{
-			return nodeConnectionsFromElement;
+			return getDutyHours();
 		}
 
 		// Resources are ordered by their id.
 		public int compareTo(object o)
 		{
-			return global::System.String.CompareOrdinal(id, ((IResource)o).getId());
+			return global::System.String.CompareOrdinal(getId(), ((IResource)o).getId());
+		}
+
+		// The start position, which a resource always has.
+		private Position getStartPosition()
+		{
+			return (Position)getPosition().get();
 		}
 
 		public double[] getCapacity()
@@ -350,19 +304,9 @@ namespace com.draravan.jopt.member.unit.resource
 			this.perKilometerCost = perKilometerCost;
 		}
 
-		public double getFixCost()
-		{
-			return fixCost;
-		}
-
-		public void setFixCost(double fixCost)
-		{
-			this.fixCost = fixCost;
-		}
-
 		public void setCost(double firstCost, double secondCost, double thirdCost)
 		{
-			fixCost = firstCost;
+			setFixCost(firstCost);
 			perHourCost = secondCost;
 			perKilometerCost = thirdCost;
 		}
@@ -437,17 +381,6 @@ namespace com.draravan.jopt.member.unit.resource
 			return false;
 		}
 
-		[Signature("()Ljava/util/Map<Ljava/lang/Class<+Lcom/draravan/jopt/member/unit/condition/IQualification;>;Lcom/draravan/jopt/member/unit/condition/IQualification;>;")]
-		public Map getQualifications()
-		{
-			return qualifications;
-		}
-
-		public void addQualification(IQualification qualification)
-		{
-			qualifications.put(Class.forType(qualification.GetType()), qualification);
-		}
-
 		public bool hasAlternateDestination()
 		{
 			return alternateDestination;
@@ -461,7 +394,7 @@ namespace com.draravan.jopt.member.unit.resource
 		// The place the routes end: the destination when one is set, else the start position.
 		public Position getDestinationPosition()
 		{
-			return alternateDestination ? Position.builder().latitude(destinationLatitude).longitude(destinationLongitude).build() : position;
+			return alternateDestination ? Position.builder().latitude(destinationLatitude).longitude(destinationLongitude).build() : getStartPosition();
 		}
 
 		public void setDestinationPosition(Position position)
@@ -473,7 +406,7 @@ namespace com.draravan.jopt.member.unit.resource
 
 		public double getDestinationLatitude()
 		{
-			return alternateDestination ? destinationLatitude : position.latitude();
+			return alternateDestination ? destinationLatitude : getStartPosition().latitude();
 		}
 
 		public void setDestinationLatitude(double latitude)
@@ -483,7 +416,7 @@ namespace com.draravan.jopt.member.unit.resource
 
 		public double getDestinationLongitude()
 		{
-			return alternateDestination ? destinationLongitude : position.longitude();
+			return alternateDestination ? destinationLongitude : getStartPosition().longitude();
 		}
 
 		public void setDestinationLongitude(double longitude)
@@ -495,11 +428,6 @@ namespace com.draravan.jopt.member.unit.resource
 		public int getDestinationDistMatrixId()
 		{
 			return -1;
-		}
-
-		public override string toString()
-		{
-			return new StringBuilder("OptimizationResource[").append(id).append("]").toString();
 		}
 	}
 }
