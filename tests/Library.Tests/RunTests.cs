@@ -77,6 +77,8 @@ namespace Library.Tests
 			Assert.Equal(Duration.ofMinutes(10), Duration.ofMillis(a.departureTime().toEpochMilli() - a.arrivalTime().toEpochMilli()));
 			string text = ((TextSolution)((JSONConfig)finished.extension().get()).textSolution().get()).textSolution();
 			Assert.Contains("Route 0 of Jack", text);
+			RestOptimization rest = (RestOptimization)JSONOptimization.getMapper().readValue(JSONOptimization.asJSON(finished), ikvm.@internal.ClassLiteral<RestOptimization>.Value);
+			Assert.Equal(finished.solution(), rest.asConfig().solution());
 			Assert.Contains("  D: arrival " + ((RouteElementDetail)route.elementDetails().get(3)).arrivalTime(), text);
 		}
 
