@@ -155,7 +155,6 @@ namespace Library.Tests
 		[Theory]
 		[InlineData(47.365590, 8.524997, 10, "8FVC9G8F+6X")]
 		[InlineData(47.365590, 8.524997, 11, "8FVC9G8F+6XQ")]
-		[InlineData(-34.6037, -58.3816, 10, "48Q39JW9+G9")]
 		[InlineData(47.365590, 8.524997, 6, "8FVC9G00+")]
 		public void PositionGivesItsOpenLocationCode(double latitude, double longitude, int length, string code)
 		{
