@@ -99,7 +99,7 @@ namespace Library.Tests
 			Constraint binding = Constraint.builder().isHard(true)
 				.type(BindingResourceConstraint.builder().resources(ImmutableList.of(ResourceWithPriority.builder().resourceId("Ghost").priority(1).build())).build()).build();
 			HashMap properties = new HashMap();
-			properties.put("JOpt.NoSuchOption", "1");
+			properties.put("No.Such.Option", "1");
 			TextWriter stderr = Console.Error;
 			var log = new StringWriter();
 			Console.SetError(log);
@@ -114,7 +114,7 @@ namespace Library.Tests
 			}
 
 			Assert.Contains("'resourceId' in BindingResourceConstraint of Node 'A' should reference existing Resource: Ghost", log.ToString());
-			Assert.Contains("'key' in Properties must reference existing property, unknown name: JOpt.NoSuchOption", log.ToString());
+			Assert.Contains("'key' in Properties must reference existing property, unknown name: No.Such.Option", log.ToString());
 		}
 
 		public static IEnumerable<object[]> NestedChecks()
@@ -173,7 +173,7 @@ namespace Library.Tests
 		public void AsRestAndAsConfigKeepAllNineFields()
 		{
 			HashMap properties = new HashMap();
-			properties.put("JOptExitCondition.JOptGenerationCount", "100");
+			properties.put("Some.Option", "100");
 			HashMap coreProperties = new HashMap();
 			coreProperties.put("k", "v");
 			Solution solution = Solution.builder().ident("S").build();

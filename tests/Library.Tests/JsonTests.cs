@@ -73,6 +73,16 @@ namespace Library.Tests
 		}
 
 		[Fact]
+		public void LengthsAreReadInKilometres()
+		{
+			string json = JSONOptimization.asJSON(Config()).Replace("\"1200.0 m\"", "\"200.0 km\"");
+
+			Resource jack = (Resource)((RestOptimization)JSONOptimization.getMapper().readValue(json, ClassLiteral<RestOptimization>.Value)).asConfig().resources().get(0);
+
+			Assert.Equal(200000.0, new com.draravan.jopt.member.unit.resource.OptimizationResource(jack).getMaxDistance());
+		}
+
+		[Fact]
 		public void NoConfigIsNoJson()
 		{
 			Assert.Throws<ConvertException>(() => JSONOptimization.asJSON(null));

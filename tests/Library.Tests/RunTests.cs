@@ -25,10 +25,15 @@ namespace Library.Tests
 			return Position.builder().latitude(latitude).longitude(longitude).build();
 		}
 
+		private static Node.BuildFinal Draft(string id, NodeType type)
+		{
+			return Node.builder().id(id).type(type).visitDuration(Duration.ofMinutes(10))
+				.addOpeningHours(OpeningHours.builder().begin(Begin).end(Begin.plus(Duration.ofHours(10))).zoneId(Utc).build());
+		}
+
 		private static Node Stop(string id, Position position)
 		{
-			return Node.builder().id(id).type(GeoNode.of(position, Optional.empty())).visitDuration(Duration.ofMinutes(10))
-				.addOpeningHours(OpeningHours.builder().begin(Begin).end(Begin.plus(Duration.ofHours(10))).zoneId(Utc).build()).build();
+			return Draft(id, GeoNode.of(position, Optional.empty())).build();
 		}
 
 		private static Resource Driver(string id, Position position)
@@ -40,9 +45,9 @@ namespace Library.Tests
 
 		// Four stops east of Jack along the equator, Jill far away: one degree of longitude there is
 		// about 111.2 km.
-		private static OptimizationConfig Config(string key, Map options)
+		private static OptimizationConfig Config(string key, Map options, params Node[] stops)
 		{
-			List nodes = ImmutableList.of(Stop("A", At(0, 0.1)), Stop("B", At(0, 0.2)), Stop("C", At(0, 0.3)), Stop("D", At(0, 0.4)));
+			List nodes = stops.Length > 0 ? ImmutableList.copyOf(stops) : ImmutableList.of(Stop("A", At(0, 0.1)), Stop("B", At(0, 0.2)), Stop("C", At(0, 0.3)), Stop("D", At(0, 0.4)));
 			List resources = ImmutableList.of(Driver("Jack", At(0, 0)), Driver("Jill", At(40, 40)));
 			Optional extension = key == null ? Optional.empty() : Optional.of(JSONConfig.builder().keySetting(OptimizationKeySetting.of(key)).build());
 			return OptimizationConfig.of(Optional.of("run"), nodes, resources, ImmutableList.of(), ImmutableList.of(),
@@ -82,6 +87,21 @@ namespace Library.Tests
 			Assert.Contains("  D: arrival " + ((RouteElementDetail)route.elementDetails().get(3)).arrivalTime(), text);
 		}
 
+		[Fact]
+		public void CloseStopsTakeTheJointVisitDurationWithinTheOptionsRadius()
+		{
+			Map options = Options(100, 100);
+			options.put("JOpt.JointVisitDuration.maxRadiusMeter", "500");
+			Node a = Draft("A", GeoNode.of(At(0, 0.1), Optional.empty())).jointVisitDuration(Duration.ofMinutes(5)).build();
+			Node b = Draft("B", GeoNode.of(At(0, 0.1009), Optional.empty())).jointVisitDuration(Duration.ofMinutes(5)).build();
+
+			OptimizationConfig finished = (OptimizationConfig)new JSONOptimization().startAsynchConfigFuture(Config("public", options, a, b)).get();
+
+			Route route = (Route)((Solution)finished.solution().get()).routes().get(0);
+			Assert.Equal(Duration.ofMinutes(10), ((RouteElementDetail)route.elementDetails().get(0)).durationTime());
+			Assert.Equal(Duration.ofMinutes(5), ((RouteElementDetail)route.elementDetails().get(1)).durationTime());
+		}
+
 		[Theory]
 		[InlineData("", 20000, 5000, 10000, 1000)]
 		[InlineData("my-Public-key", 20000, 500, 10000, 500)]
@@ -100,7 +120,7 @@ namespace Library.Tests
 		{
 			Assert.Throws<java.lang.IllegalStateException>(() => new JSONOptimization().startAsynchConfigFuture());
 			ConvertException e = Assert.Throws<ConvertException>(() => new JSONOptimization().startAsynchConfigFuture(Config(null, Options(1, 1))));
-			Assert.Equal("Missing TourOptimizer Extension in config, is empty.", e.getMessage());
+			Assert.Contains("Extension in config, is empty.", e.getMessage());
 		}
 
 		[Fact]

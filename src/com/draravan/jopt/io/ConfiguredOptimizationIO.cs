@@ -9,13 +9,10 @@ namespace com.draravan.jopt.io
 	// the given extension class.
 	public class ConfiguredOptimizationIO : Object
 	{
-		private readonly IConfigExtensionManifest manifest;
-
 		private readonly Class extensionClass;
 
 		public ConfiguredOptimizationIO(IConfigExtensionManifest manifest, Class extensionClass)
 		{
-			this.manifest = manifest;
 			this.extensionClass = extensionClass;
 		}
 

@@ -14,7 +14,7 @@ namespace com.draravan.jopt.framework.inputplausibility.properties
 
 		public const string JOPT_GENERATION_COUNT = "JoptGenerationCount";
 
-		public const string JOINT_VISIT_DURATION_MAX_RADIUS_METER = "JointVisitDurationMaxRadiusMeter";
+		public const string JOINT_VISIT_DURATION_MAX_RADIUS_METER = "JOpt.JointVisitDuration.maxRadiusMeter";
 
 		private static readonly ImmutableList items = ImmutableList.of(new PropertyItem(JOPT_NUM_ITERATIONS, "100000"), new PropertyItem(JOPT_GENERATION_COUNT, "10000"), new PropertyItem(JOINT_VISIT_DURATION_MAX_RADIUS_METER, "0.0"));
 

@@ -44,11 +44,6 @@ namespace com.draravan.jopt.member.bucket.route
 			joinedDetailController = new JoinedDetailController(getRouteStartTime(), load, capacity);
 		}
 
-		public int getId()
-		{
-			return id;
-		}
-
 		[Signature("()Ljava/util/List<Lcom/draravan/jopt/member/unit/IOptimizationElement;>;")]
 		public List getAllElements()
 		{

@@ -26,10 +26,6 @@ namespace com.draravan.jopt.member.unit.nodeedge
 
 		private ITimeStoredConnection connectionByTimeStore;
 
-		public NodeConnectorItem()
-		{
-		}
-
 		// A connection with a given travel time.
 		public NodeConnectorItem(IOptimizationElement fromElement, IOptimizationElement toElement, double distanceMeter, long timeMillis)
 		{

@@ -42,10 +42,6 @@ namespace com.draravan.jopt.member.unit.nodeedge
 			}
 		}
 
-		public NodeEdgeConnector() : this(new ArrayList())
-		{
-		}
-
 		private static void put(HashMap table, string fromId, string toId, object value)
 		{
 			HashMap row = (HashMap)table.get(fromId);
