@@ -102,6 +102,71 @@ namespace Library.Tests
 			Assert.Equal(Duration.ofMinutes(5), ((RouteElementDetail)route.elementDetails().get(1)).durationTime());
 		}
 
+		private static OptimizationConfig Run(OptimizationConfig config)
+		{
+			return (OptimizationConfig)new JSONOptimization().startAsynchConfigFuture(config).get();
+		}
+
+		private static Route RouteOf(OptimizationConfig finished, int index)
+		{
+			return (Route)((Solution)finished.solution().get()).routes().get(index);
+		}
+
+		private static List IdsOf(Route route)
+		{
+			ArrayList ids = new ArrayList();
+			Iterator it = route.elementDetails().iterator();
+			while (it.hasNext())
+			{
+				ids.add(((RouteElementDetail)it.next()).elementId());
+			}
+			return ids;
+		}
+
+		[Fact]
+		public void AnUnassignedNodeGoesOnNoRoute()
+		{
+			OptimizationConfig finished = Run(Config("public", Options(1, 1), Stop("A", At(0, 0.1)), Draft("B", GeoNode.of(At(0, 0.2), Optional.empty())).isUnassigned(true).build()));
+
+			Assert.Equal(ImmutableList.of("A"), IdsOf(RouteOf(finished, 0)));
+			Assert.True(IdsOf(RouteOf(finished, 1)).isEmpty());
+		}
+
+		[Fact]
+		public void AnAttachedPillarGoesToItsResourcesRoute()
+		{
+			GeoPillarNode pillar = GeoPillarNode.builder().attachedResourceId(Optional.of("Jill")).build();
+
+			OptimizationConfig finished = Run(Config("public", Options(1, 1), Stop("A", At(0, 0.1)), Draft("P", GeoNode.of(At(0, 0.2), Optional.of(pillar))).build()));
+
+			Assert.Equal(ImmutableList.of("A"), IdsOf(RouteOf(finished, 0)));
+			Assert.Equal(ImmutableList.of("P"), RouteOf(finished, 1).pillarElementIds());
+		}
+
+		[Fact]
+		public void AStartSolutionKeepsItsScheduleOrderAndTheOtherNodesArePlaced()
+		{
+			Node fixedA = Draft("A", GeoNode.of(At(0, 0.1), Optional.empty())).isOptimizable(false).build();
+			OptimizationConfig finished = Run(Config("public", Options(1, 1), fixedA, Stop("B", At(0, 0.2)), Stop("C", At(0, 0.3))));
+			Route onlyC = Route.builder().id(0).resourceId("Jack").startElementId("Jack").endElementId("Jack").startTime(Begin).optimizableElementIds(ImmutableList.of("C")).build();
+			OptimizationConfig partial = OptimizationConfig.of(finished.ident(), finished.nodes(), finished.resources(), finished.nodeRelations(), finished.elementConnections(),
+				finished.optimizationOptions(), finished.coreBuildOptions(), Optional.of(Solution.of(finished.ident(), ImmutableList.of(onlyC))), finished.extension());
+
+			Assert.Equal(ImmutableList.of("A", "B", "C"), IdsOf(RouteOf(finished, 0)));
+			Assert.Equal(IdsOf(RouteOf(finished, 0)), IdsOf(RouteOf(Run(finished), 0)));
+			Assert.Equal(ImmutableList.of("C", "A", "B"), IdsOf(RouteOf(Run(partial), 0)));
+		}
+
+		[Fact]
+		public void AnEventWithAPillarBecomesAPillarNode()
+		{
+			Node pillar = Draft("E", EventNode.builder().pillarNode(Optional.of(EventPillarNode.builder().build())).build()).build();
+
+			OptimizationConfig finished = Run(Config("public", Options(1, 1), Stop("A", At(0, 0.1)), pillar));
+
+			Assert.Equal(ImmutableList.of("E"), RouteOf(finished, 0).pillarElementIds());
+		}
+
 		[Theory]
 		[InlineData("", 20000, 5000, 10000, 1000)]
 		[InlineData("my-Public-key", 20000, 500, 10000, 500)]

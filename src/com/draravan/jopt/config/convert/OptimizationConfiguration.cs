@@ -40,9 +40,7 @@ namespace com.draravan.jopt.config.convert
 			Iterator it = config.nodes().iterator();
 			while (it.hasNext())
 			{
-				Node node = (Node)it.next();
-				bool isPillar = node.type() is GeoNode && ((GeoNode)node.type()).pillarNode().isPresent();
-				nodes.add(isPillar ? new OptimizationPillarNode(node) : new OptimizationNode(node));
+				nodes.add(OptimizationNode.of((Node)it.next()));
 			}
 			ArrayList resources = new ArrayList();
 			it = config.resources().iterator();

@@ -15,8 +15,8 @@ namespace com.draravan.jopt.framework.body
 {
 	// Stand-in for the optimisation engine (construction, simulated annealing, genetic evolution),
 	// which is far larger than all its callers and is not rebuilt. A run does the scheme's
-	// construction step only: a start solution given in the config is kept, else the nodes are
-	// spread by DefaultOptimizationScheme.construct; every route is then evaluated stop by stop by
+	// construction step only: a start solution given in the config is kept, and the nodes it does
+	// not name are spread by DefaultOptimizationScheme.construct; every route is then evaluated stop by stop by
 	// the library's own cost assessment (EntityCostAssessor, NodeDataHolderBuilder,
 	// NodeCostAssessor).
 	public class Optimization : Object, IOptimization
@@ -96,10 +96,7 @@ namespace com.draravan.jopt.framework.body
 			{
 				keepStartSolution(routes, (Solution)myConfig.solution().get());
 			}
-			else
-			{
-				(scheme ?? new DefaultOptimizationScheme(this, Optional.empty(), Optional.empty())).construct(routes, nodes, connector);
-			}
+			(scheme ?? new DefaultOptimizationScheme(this, Optional.empty(), Optional.empty())).construct(routes, nodes, connector);
 			List evaluations = new ArrayList();
 			EntityCostAssessor assessor = new EntityCostAssessor();
 			for (int i = 0; i < routes.size(); i++)
@@ -111,7 +108,8 @@ namespace com.draravan.jopt.framework.body
 			return finished;
 		}
 
-		// Gives each route of the start solution its nodes, in the order the route names them.
+		// Gives each route of the start solution its nodes, in the order of its element details
+		// where it has them, else in the order the route names them.
 		private void keepStartSolution(List routes, Solution solution)
 		{
 			HashMap nodesById = new HashMap();
@@ -126,10 +124,11 @@ namespace com.draravan.jopt.framework.body
 			{
 				Route given = (Route)solutionRoutes.next();
 				ArrayList stops = new ArrayList();
-				Iterator ids = given.allElementsIds().iterator();
+				Iterator ids = given.elementDetails().isEmpty() ? given.allElementsIds().iterator() : given.elementDetails().iterator();
 				while (ids.hasNext())
 				{
-					object node = nodesById.get(ids.next());
+					object id = ids.next();
+					object node = nodesById.get(id is RouteElementDetail ? ((RouteElementDetail)id).elementId() : id);
 					if (node != null)
 					{
 						stops.add(node);

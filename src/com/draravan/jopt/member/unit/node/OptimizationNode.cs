@@ -150,10 +150,11 @@ namespace com.draravan.jopt.member.unit.node
 			return dutyHours;
 		}
 
-		// The node of a config Node: a pillar node for a GeoNode with a pillar, else a plain node.
+		// The node of a config Node: a pillar node for a GeoNode or EventNode with a pillar, else a
+		// plain node.
 		public static OptimizationNode of(Node node)
 		{
-			if (node.type() is GeoNode && ((GeoNode)node.type()).pillarNode().isPresent())
+			if (node.type() is GeoNode && ((GeoNode)node.type()).pillarNode().isPresent() || node.type() is EventNode && ((EventNode)node.type()).pillarNode().isPresent())
 			{
 				return new OptimizationPillarNode(node);
 			}

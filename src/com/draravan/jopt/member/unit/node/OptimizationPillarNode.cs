@@ -8,8 +8,9 @@ using java.util;
 
 namespace com.draravan.jopt.member.unit.node
 {
-	// A pillar node, made from a config Node whose GeoNode has a GeoPillarNode: its opening hours
-	// are kept, and its pillar flags and connection related late margin come from the GeoPillarNode.
+	// A pillar node, made from a config Node whose GeoNode has a GeoPillarNode or whose EventNode
+	// has an EventPillarNode: its opening hours are kept, and its pillar flags and connection
+	// related late margin come from the pillar.
 	public class OptimizationPillarNode : OptimizationNode, IPillarTimeWindowGeoNode
 	{
 		private string attachedResourceId;
@@ -42,6 +43,17 @@ namespace com.draravan.jopt.member.unit.node
 
 		public OptimizationPillarNode(Node node) : base(node)
 		{
+			if (node.type() is EventNode)
+			{
+				EventPillarNode eventPillar = (EventPillarNode)((EventNode)node.type()).pillarNode().get();
+				attachedResourceId = (string)eventPillar.attachedResourceId().orElse(null);
+				onlyScheduledInCompany = eventPillar.onlyScheduledInCompany();
+				schedulableBeforeWorkingHours = eventPillar.isSchedulableBeforeWorkingHours();
+				schedulableAfterWorkingHours = eventPillar.isSchedulableAfterWorkingHours();
+				timeAdjustableAnchor = eventPillar.isTimeAdjustableAnchor();
+				overwritingRouteTermination = eventPillar.isOverwritingRouteTermination();
+				return;
+			}
 			GeoPillarNode pillar = (GeoPillarNode)((GeoNode)node.type()).pillarNode().get();
 			attachedResourceId = (string)pillar.attachedResourceId().orElse(null);
 			onlyScheduledInCompany = pillar.onlyScheduledInCompany();
