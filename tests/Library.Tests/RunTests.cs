@@ -36,11 +36,28 @@ namespace Library.Tests
 			return Draft(id, GeoNode.of(position, Optional.empty())).build();
 		}
 
-		private static Resource Driver(string id, Position position)
+		private static Resource.BuildFinal DriverDraft(string id, Position position)
 		{
 			return Resource.builder().id(id).type(CapacityResource.of()).position(position).maxTime(Duration.ofHours(10))
 				.maxDistance(Quantities.getQuantity(java.lang.Double.valueOf(500000.0), Units.sdy))
-				.addWorkingHours(WorkingHours.builder().begin(Begin).end(Begin.plus(Duration.ofHours(10))).zoneId(Utc).build()).build();
+				.addWorkingHours(WorkingHours.builder().begin(Begin).end(Begin.plus(Duration.ofHours(10))).zoneId(Utc).build());
+		}
+
+		private static Resource Driver(string id, Position position)
+		{
+			return DriverDraft(id, position).build();
+		}
+
+		// Jack and Jill as below, with the given stops, connections and start solution, run.
+		private static OptimizationConfig RunLegs(Resource jack, List connections, Optional solution, params Node[] stops)
+		{
+			return Run(OptimizationConfig.of(Optional.of("legs"), ImmutableList.copyOf(stops), ImmutableList.of(jack, Driver("Jill", At(40, 40))), ImmutableList.of(), connections,
+				Optional.empty(), Optional.empty(), solution, Optional.of(JSONConfig.builder().keySetting(OptimizationKeySetting.of("public")).build())));
+		}
+
+		private static RouteElementDetail DetailOf(OptimizationConfig finished, int route, int stop)
+		{
+			return (RouteElementDetail)RouteOf(finished, route).elementDetails().get(stop);
 		}
 
 		// Four stops east of Jack along the equator, Jill far away: one degree of longitude there is
@@ -165,6 +182,62 @@ namespace Library.Tests
 			OptimizationConfig finished = Run(Config("public", Options(1, 1), Stop("A", At(0, 0.1)), pillar));
 
 			Assert.Equal(ImmutableList.of("E"), RouteOf(finished, 0).pillarElementIds());
+		}
+
+		[Fact]
+		public void TheLegAfterAnEventStartsFromTheLastPlace()
+		{
+			OptimizationConfig finished = RunLegs(Driver("Jack", At(0, 0)), ImmutableList.of(), Optional.empty(), Stop("A", At(0, 0.1)), Draft("E", EventNode.builder().build()).build(), Stop("C", At(0, 0.3)));
+
+			Assert.Equal(ImmutableList.of("A", "E", "C"), IdsOf(RouteOf(finished, 0)));
+			Assert.Equal(0.0, DetailOf(finished, 0, 1).transitionDistance().getValue().doubleValue());
+			Assert.InRange(DetailOf(finished, 0, 2).transitionDistance().getValue().doubleValue(), 22200.0, 22300.0);
+		}
+
+		[Fact]
+		public void EfficiencyFactorsDivideLegAndVisit()
+		{
+			Resource jack = DriverDraft("Jack", At(0, 0)).connectionTimeEfficiencyFactor(2.0).overallVisitDurationEfficiency(2.0).build();
+
+			RouteElementDetail a = DetailOf(RunLegs(jack, ImmutableList.of(), Optional.empty(), Stop("A", At(0, 0.1))), 0, 0);
+
+			long halfLegMillis = (long)(11119.5 / jack.averageSpeed() * 1000 / 2);
+			Assert.InRange(a.transitionTime().toMillis(), halfLegMillis - 1000, halfLegMillis + 1000);
+			Assert.Equal(Duration.ofMinutes(5), a.durationTime());
+		}
+
+		[Fact]
+		public void PreWorkDrivingTimeLetsTheFirstStopBeReachedAtTheBegin()
+		{
+			Resource jack = DriverDraft("Jack", At(0, 0)).preWorkDrivingTime(Duration.ofMinutes(30)).build();
+
+			Assert.Equal(Begin, DetailOf(RunLegs(jack, ImmutableList.of(), Optional.empty(), Stop("A", At(0, 0.1))), 0, 0).arrivalTime());
+		}
+
+		[Fact]
+		public void ConnectionsAreFoundUnderTheLocationId()
+		{
+			ElementConnection edge = ElementConnection.builder().fromElementId("North").toElementId("Altona")
+				.type(EdgeElementConnection.builder().distance(Quantities.getQuantity(java.lang.Double.valueOf(50000.0), Units.sdy)).time(Optional.of(Duration.ofHours(1))).build()).build();
+			Node x = Draft("X", GeoNode.of(At(0, 0.2), Optional.empty())).locationId(Optional.of("Altona")).build();
+
+			RouteElementDetail detail = DetailOf(RunLegs(Driver("Jack", At(0, 0)), ImmutableList.of(edge), Optional.empty(), Stop("North", At(0, 0.1)), x, Stop("Altona", At(0, 0.3))), 0, 1);
+
+			Assert.Equal(Duration.ofHours(1), detail.transitionTime());
+			Assert.Equal(50000.0, detail.transitionDistance().getValue().doubleValue());
+		}
+
+		[Fact]
+		public void TheExportCarriesWorkingHoursIndexAndLoadChange()
+		{
+			Instant secondDay = Begin.plus(Duration.ofDays(1));
+			Resource jack = DriverDraft("Jack", At(0, 0)).addWorkingHours(WorkingHours.builder().begin(secondDay).end(secondDay.plus(Duration.ofHours(10))).zoneId(Utc).build()).addCapacity(100).addInitialLoad(20).build();
+			Route onSecondDay = Route.builder().id(1).resourceId("Jack").startElementId("Jack").endElementId("Jack").startTime(secondDay).optimizableElementIds(ImmutableList.of("A")).build();
+
+			RouteElementDetail a = DetailOf(RunLegs(jack, ImmutableList.of(), Optional.of(Solution.of(Optional.of("legs"), ImmutableList.of(onSecondDay))), Draft("A", GeoNode.of(At(0, 0.1), Optional.empty())).addLoad(5).build()), 1, 0);
+
+			Assert.Equal(1, a.choosenWorkingHoursIndex());
+			Assert.Equal(new double[] { -5.0 }, a.loadChange());
 		}
 
 		[Theory]

@@ -11,7 +11,9 @@ namespace com.draravan.jopt.assessment.costassessor
 {
 	// Walks a route from its resource's start at the route start time: each stop is timed by
 	// NodeDataHolderBuilder and NodeCostAssessor, its load applied, and the clock moved to its
-	// departure. A pillar that has to come first is visited there, and skipped where it stands.
+	// departure. A pillar that has to come first is visited there, and skipped where it stands. An
+	// element without a place, such as an event, takes the place of the element before it, so the
+	// next leg starts from there.
 	public class EntityCostAssessor : Object, IEntityCostAssessor
 	{
 		private readonly NodeDataHolderBuilder holderBuilder = new NodeDataHolderBuilder();
@@ -49,7 +51,10 @@ namespace com.draravan.jopt.assessment.costassessor
 				holders.add(holder);
 				visited.add(holder.getNode());
 				pendingPillars.remove(holder.getNode());
-				origin = holder.getNode();
+				if (holder.getNode().hasRealGeoLocation())
+				{
+					origin = holder.getNode();
+				}
 			}
 			if (!holders.isEmpty())
 			{

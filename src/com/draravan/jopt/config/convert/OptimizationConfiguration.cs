@@ -106,7 +106,7 @@ namespace com.draravan.jopt.config.convert
 
 		private static RouteElementDetail toElementDetail(EvaluatedNodeDataHolder stop)
 		{
-			return RouteElementDetail.builder().elementId(stop.getNode().getId()).startTime(Instant.ofEpochMilli(stop.getArrivalTime() + stop.getIdleTime())).arrivalTime(Instant.ofEpochMilli(stop.getArrivalTime())).departureTime(Instant.ofEpochMilli(stop.getDepartureTime())).transitionTime(Duration.ofMillis(stop.getTransitionTime())).idleTime(Duration.ofMillis(stop.getIdleTime())).durationTime(Duration.ofMillis(stop.getProductiveVisitDuration())).transitionDistance(Quantities.getQuantity(java.lang.Double.valueOf(stop.getTransitionDistance()), Units.sdy)).lateDeviation(Duration.ofMillis(stop.getLateDeviation())).earlyDeviation(Duration.ofMillis(stop.getEarlyDeviation())).visitorId(stop.getVisitorId()).build();
+			return RouteElementDetail.builder().elementId(stop.getNode().getId()).startTime(Instant.ofEpochMilli(stop.getArrivalTime() + stop.getIdleTime())).arrivalTime(Instant.ofEpochMilli(stop.getArrivalTime())).departureTime(Instant.ofEpochMilli(stop.getDepartureTime())).transitionTime(Duration.ofMillis(stop.getTransitionTime())).idleTime(Duration.ofMillis(stop.getIdleTime())).durationTime(Duration.ofMillis(stop.getProductiveVisitDuration())).transitionDistance(Quantities.getQuantity(java.lang.Double.valueOf(stop.getTransitionDistance()), Units.sdy)).lateDeviation(Duration.ofMillis(stop.getLateDeviation())).earlyDeviation(Duration.ofMillis(stop.getEarlyDeviation())).visitorId(stop.getVisitorId()).choosenWorkingHoursIndex(stop.getChoosenWorkingHoursIndex()).whiteSpaceIdleTime(Duration.ofMillis(stop.getWhiteSpaceIdleTime())).loadChange(stop.getCurVisitorLoadChange() ?? new double[0]).build();
 		}
 	}
 }

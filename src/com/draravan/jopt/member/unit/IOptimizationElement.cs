@@ -9,6 +9,9 @@ namespace com.draravan.jopt.member.unit
 	{
 		string getId();
 
+		// The id the element's connection data is given under: its locationId, else its id.
+		string getLocationId();
+
 		// The opening hours of a node, the working hours of a resource.
 		[Signature("()Ljava/util/List<Lcom/draravan/jopt/member/unit/hours/IDutyHours;>;")]
 		List getDutyHours();

@@ -11,6 +11,8 @@ namespace com.draravan.jopt.member.unit
 	{
 		private readonly string id;
 
+		private readonly string locationId;
+
 		private readonly Optional position;
 
 		private readonly ArrayList dutyHours;
@@ -21,10 +23,11 @@ namespace com.draravan.jopt.member.unit
 
 		private double fixCost;
 
-		[Signature("(Ljava/lang/String;Ljava/util/Optional<Lcom/draravan/jopt/config/types/Position;>;Ljava/util/ArrayList<Lcom/draravan/jopt/member/unit/hours/IDutyHours;>;)V")]
-		protected OptimizationElement(string id, Optional position, ArrayList dutyHours)
+		[Signature("(Ljava/lang/String;Ljava/util/Optional<Ljava/lang/String;>;Ljava/util/Optional<Lcom/draravan/jopt/config/types/Position;>;Ljava/util/ArrayList<Lcom/draravan/jopt/member/unit/hours/IDutyHours;>;)V")]
+		protected OptimizationElement(string id, Optional locationId, Optional position, ArrayList dutyHours)
 		{
 			this.id = id;
+			this.locationId = (string)locationId.orElse(id);
 			this.position = position;
 			this.dutyHours = dutyHours;
 		}
@@ -32,6 +35,12 @@ namespace com.draravan.jopt.member.unit
 		public string getId()
 		{
 			return id;
+		}
+
+		// The id the element's connection data is given under: its locationId, else its id.
+		public string getLocationId()
+		{
+			return locationId;
 		}
 
 		// The duty hours as made from the config.

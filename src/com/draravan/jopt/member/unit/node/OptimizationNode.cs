@@ -6,6 +6,7 @@ using com.draravan.jopt.member.unit.filter.auto.collecting;
 using com.draravan.jopt.member.unit.hours;
 using com.draravan.jopt.member.unit.pnd.depot.node;
 using com.draravan.jopt.member.unit.relation.node2node;
+using com.draravan.jopt.member.unit.resource;
 using com.draravan.jopt.member.unit.violation;
 using IKVM.Attributes;
 using java.lang;
@@ -90,7 +91,7 @@ namespace com.draravan.jopt.member.unit.node
 
 		private readonly ArrayList lastKnownAttachedAndRemovedResIds = new ArrayList();
 
-		public OptimizationNode(Node node) : base(node.id(), node.type() is GeoNode ? Optional.of(((GeoNode)node.type()).position()) : Optional.empty(), toDutyHours(node.openingHours()))
+		public OptimizationNode(Node node) : base(node.id(), node.locationId(), node.type() is GeoNode ? Optional.of(((GeoNode)node.type()).position()) : Optional.empty(), toDutyHours(node.openingHours()))
 		{
 			visitDuration = (int)node.visitDuration().getSeconds();
 			setJointVisitDuration(node.jointVisitDuration());
@@ -283,9 +284,10 @@ namespace com.draravan.jopt.member.unit.node
 			node2NodeRelations.clear();
 		}
 
+		// Divided by the visiting resource's overall visit duration efficiency.
 		public int getVisitDuration(ILogicEntityRoute route)
 		{
-			return visitDuration;
+			return route.getCurrentVisitingResource() is OptimizationResource ? (int)(visitDuration / ((OptimizationResource)route.getCurrentVisitingResource()).getOverallVisitDurationEfficiency()) : visitDuration;
 		}
 
 		public int getBaseVisitDuration()

@@ -66,13 +66,11 @@ namespace com.draravan.jopt.member.unit.nodeedge
 			distanceMeter = OptimizationResource.toMeter(distance);
 		}
 
+		// Divided by the resource's connection time efficiency factor.
 		public long getTimeMillis(IResource resource, Instant time)
 		{
-			if (autoCalculateTime)
-			{
-				return (long)(distanceMeter / resource.getAvgSpeed() * 1000.0);
-			}
-			return timeMillis;
+			long millis = autoCalculateTime ? (long)(distanceMeter / resource.getAvgSpeed() * 1000.0) : timeMillis;
+			return resource is OptimizationResource ? (long)(millis / ((OptimizationResource)resource).getConnectionTimeEfficiencyFactor()) : millis;
 		}
 
 		public long getTimeMillis(IResource resource)

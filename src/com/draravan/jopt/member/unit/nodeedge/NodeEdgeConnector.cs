@@ -14,7 +14,8 @@ using javax.measure;
 namespace com.draravan.jopt.member.unit.nodeedge
 {
 	// The connections between the elements of an optimization, keyed by from id and to id. A
-	// connection not stored is taken from the config's element connections, else asked from the
+	// connection not stored is taken from the config's element connections (under the elements'
+	// location ids), else asked from the
 	// external provider, else estimated by the backup connector, else the straight line between
 	// the elements' positions at the resource's average speed.
 	public class NodeEdgeConnector : Object, INodeEdgeConnector
@@ -82,7 +83,7 @@ namespace com.draravan.jopt.member.unit.nodeedge
 			{
 				return stored;
 			}
-			ElementConnection elementConnection = (ElementConnection)get(elementConnections, fromElement.getId(), toElement.getId());
+			ElementConnection elementConnection = (ElementConnection)get(elementConnections, fromElement.getLocationId(), toElement.getLocationId());
 			if (elementConnection != null && elementConnection.type() is EdgeElementConnection)
 			{
 				EdgeElementConnection edge = (EdgeElementConnection)elementConnection.type();

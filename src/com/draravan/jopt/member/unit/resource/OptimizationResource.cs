@@ -32,6 +32,10 @@ namespace com.draravan.jopt.member.unit.resource
 
 		private readonly Optional reductionTimeOnlyUsedForDrivingPillar;
 
+		private readonly double connectionTimeEfficiencyFactor;
+
+		private readonly double overallVisitDurationEfficiency;
+
 		private double avgSpeed;
 
 		private Optional flexTimeMillis;
@@ -60,13 +64,15 @@ namespace com.draravan.jopt.member.unit.resource
 
 		private double destinationLongitude;
 
-		public OptimizationResource(Resource resource) : base(resource.id(), Optional.of(resource.position()), toDutyHours(resource.workingHours()))
+		public OptimizationResource(Resource resource) : base(resource.id(), resource.locationId(), Optional.of(resource.position()), toDutyHours(resource.workingHours()))
 		{
 			capacity = toArray(resource.capacity());
 			initialLoad = toArray(resource.initialLoad());
 			capacityDegradationPerStop = toArray(resource.capacityDegPerStop());
 			minimalDegratedCapacity = toArray(resource.minDegratedCapacity());
 			avgSpeed = resource.averageSpeed();
+			connectionTimeEfficiencyFactor = resource.connectionTimeEfficiencyFactor();
+			overallVisitDurationEfficiency = resource.overallVisitDurationEfficiency();
 			flexTimeMillis = DutyHours.toMillis(resource.flexTime());
 			maxPillarAfterHoursTime = DutyHours.toMillis(resource.maxPillarAfterHoursTime());
 			maxWorkingTime = resource.maxTime();
@@ -87,7 +93,7 @@ namespace com.draravan.jopt.member.unit.resource
 			}
 			else
 			{
-				maxRouteStartReductionTimeMillis = Optional.empty();
+				maxRouteStartReductionTimeMillis = resource.preWorkDrivingTime().isZero() ? Optional.empty() : Optional.of(Long.valueOf(resource.preWorkDrivingTime().toMillis()));
 				reductionTimeOnlyUsedForDriving = Optional.of(Boolean.valueOf(resource.isReductionTimeOnlyUsedForDriving()));
 			}
 			if (resource.startReductionTimePillarDefinition().isPresent())
@@ -207,6 +213,18 @@ namespace com.draravan.jopt.member.unit.resource
 		public Optional isReductionTimeOnlyUsedForDrivingPillar()
 		{
 			return reductionTimeOnlyUsedForDrivingPillar;
+		}
+
+		// A connection's time is divided by this factor.
+		public double getConnectionTimeEfficiencyFactor()
+		{
+			return connectionTimeEfficiencyFactor;
+		}
+
+		// A node's visit duration is divided by this factor.
+		public double getOverallVisitDurationEfficiency()
+		{
+			return overallVisitDurationEfficiency;
 		}
 
 		// Metres per second.
