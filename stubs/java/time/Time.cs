@@ -386,6 +386,23 @@ namespace java.time
 			}
 		}
 
+		// The local date and time at that instant in the zone.
+		public static LocalDateTime ofInstant(Instant instant, ZoneId zone)
+		{
+			var utc = global::System.DateTime.UnixEpoch.AddTicks(instant.getEpochSecond() * global::System.TimeSpan.TicksPerSecond + instant.getNano() / 100);
+			var tz = zone.getId() == "Z" || zone.getId() == "UTC" ? global::System.TimeZoneInfo.Utc : global::System.TimeZoneInfo.FindSystemTimeZoneById(zone.getId());
+			return new LocalDateTime(global::System.DateTime.SpecifyKind(global::System.TimeZoneInfo.ConvertTimeFromUtc(utc, tz), global::System.DateTimeKind.Unspecified));
+		}
+
+		public int getDayOfMonth() { return value.Day; }
+
+		public int getMonthValue() { return value.Month; }
+
+		// .NET counts from Sunday (0), Java from Monday.
+		public DayOfWeek getDayOfWeek() { return DayOfWeek.values()[((int)value.DayOfWeek + 6) % 7]; }
+
+		public LocalDate toLocalDate() { return LocalDate.of(value.Year, value.Month, value.Day); }
+
 		public static LocalDateTime parse(string text)
 		{
 			if (text == null) throw new global::java.lang.NullPointerException("text");
@@ -416,6 +433,22 @@ namespace java.time
 			if (nanos % 1000 == 0) return s + "." + (nanos / 1000).ToString("D6", CultureInfo.InvariantCulture);
 			return s + "." + nanos.ToString("D9", CultureInfo.InvariantCulture);
 		}
+	}
+
+	// A day of the week, MONDAY to SUNDAY.
+	public sealed class DayOfWeek : global::java.lang.Enum
+	{
+		public static readonly DayOfWeek MONDAY = new DayOfWeek("MONDAY", 0);
+		public static readonly DayOfWeek TUESDAY = new DayOfWeek("TUESDAY", 1);
+		public static readonly DayOfWeek WEDNESDAY = new DayOfWeek("WEDNESDAY", 2);
+		public static readonly DayOfWeek THURSDAY = new DayOfWeek("THURSDAY", 3);
+		public static readonly DayOfWeek FRIDAY = new DayOfWeek("FRIDAY", 4);
+		public static readonly DayOfWeek SATURDAY = new DayOfWeek("SATURDAY", 5);
+		public static readonly DayOfWeek SUNDAY = new DayOfWeek("SUNDAY", 6);
+
+		private DayOfWeek(string name, int ordinal) : base(name, ordinal) { }
+
+		public static DayOfWeek[] values() { return new[] { MONDAY, TUESDAY, WEDNESDAY, THURSDAY, FRIDAY, SATURDAY, SUNDAY }; }
 	}
 
 	public class DateTimeException : global::java.lang.RuntimeException

@@ -18,6 +18,8 @@ namespace com.draravan.jopt.member.unit.hours
 	{
 		private readonly TimeWindow timeWindow;
 
+		private ZoneId zoneId = ZoneId.of("UTC");
+
 		private readonly ArrayList multiConstraints = new ArrayList();
 
 		private readonly ArrayList constraints = new ArrayList();
@@ -69,12 +71,20 @@ namespace com.draravan.jopt.member.unit.hours
 			timeWindow = new TimeWindow(hoursBeginInMillis, hoursEndInMillis);
 		}
 
+		// The zone the hours were given in; UTC when made from millis.
+		public ZoneId getZoneId()
+		{
+			return zoneId;
+		}
+
 		public DutyHours(OpeningHours openingHours) : this(openingHours.begin().toEpochMilli(), openingHours.end().toEpochMilli())
 		{
+			zoneId = openingHours.zoneId();
 		}
 
 		public DutyHours(WorkingHours workingHours) : this(workingHours.begin().toEpochMilli(), workingHours.end().toEpochMilli())
 		{
+			zoneId = workingHours.zoneId();
 			availableForStay = workingHours.isAvailableForStay();
 			closedRoute = workingHours.isClosedRoute();
 			if (workingHours.maxTime().isPresent())

@@ -1,3 +1,4 @@
+using com.draravan.jopt.member.unit.hours;
 using com.draravan.jopt.member.unit.resource;
 using IKVM.Attributes;
 using java.lang;
@@ -9,7 +10,8 @@ namespace com.draravan.jopt.member.unit.nodeedge
 {
 	// A connection from one element to another: a distance in metres and a travel time in
 	// milliseconds, either given or, when auto calculated, the distance at the resource's
-	// average speed.
+	// average speed. A time store set on it overrules both where it holds a value for the time,
+	// taken in the from element's zone, or UTC where it has none.
 	public class NodeConnectorItem : Object, INodeConnectorItem
 	{
 		private IOptimizationElement fromElement;
@@ -51,7 +53,14 @@ namespace com.draravan.jopt.member.unit.nodeedge
 
 		public double getDistanceMeter(Instant time)
 		{
-			return distanceMeter;
+			return connectionByTimeStore == null || time == null ? distanceMeter : connectionByTimeStore.GetDistanceAt(localTime(time)).orElse(distanceMeter);
+		}
+
+		// The time in the zone of the from element's first duty hours, or UTC where it has none.
+		private LocalDateTime localTime(Instant time)
+		{
+			List dutyHours = fromElement.getDutyHours();
+			return LocalDateTime.ofInstant(time, dutyHours.isEmpty() || !(dutyHours.get(0) is DutyHours) ? ZoneId.of("UTC") : ((DutyHours)dutyHours.get(0)).getZoneId());
 		}
 
 		public void setDistanceMeter(double distanceMeter)
@@ -69,7 +78,8 @@ namespace com.draravan.jopt.member.unit.nodeedge
 		// Divided by the resource's connection time efficiency factor.
 		public long getTimeMillis(IResource resource, Instant time)
 		{
-			long millis = autoCalculateTime ? (long)(distanceMeter / resource.getAvgSpeed() * 1000.0) : timeMillis;
+			OptionalLong stored = connectionByTimeStore == null || time == null ? OptionalLong.empty() : connectionByTimeStore.GetTimeMillisAt(localTime(time));
+			long millis = stored.isPresent() ? stored.getAsLong() : autoCalculateTime ? (long)(distanceMeter / resource.getAvgSpeed() * 1000.0) : timeMillis;
 			return resource is OptimizationResource ? (long)(millis / ((OptimizationResource)resource).getConnectionTimeEfficiencyFactor()) : millis;
 		}
 

@@ -93,6 +93,10 @@ namespace com.draravan.jopt.member.unit.nodeedge
 				{
 					item.setDrivingTime((Duration)edge.time().get());
 				}
+				if (edge.connectionByTime().isPresent())
+				{
+					item.setConnectionByTimeStore(new ConnectionByTimeStrategy((ConnectionByTime)edge.connectionByTime().get()));
+				}
 				putNodeConnection(item);
 				return item;
 			}
