@@ -16,9 +16,9 @@ namespace com.draravan.jopt.framework.body
 	// Stand-in for the optimisation engine (construction, simulated annealing, genetic evolution),
 	// which is far larger than all its callers and is not rebuilt. A run does the scheme's
 	// construction step only: a start solution given in the config is kept, and the nodes it does
-	// not name are spread by DefaultOptimizationScheme.construct; every route is then evaluated stop by stop by
-	// the library's own cost assessment (EntityCostAssessor, NodeDataHolderBuilder,
-	// NodeCostAssessor).
+	// not name are spread by DefaultOptimizationScheme.construct; every route is then evaluated
+	// stop by stop by the library's own cost assessment (EntityCostAssessor,
+	// NodeDataHolderBuilder, NodeCostAssessor).
 	public class Optimization : Object, IOptimization
 	{
 		// The config this optimization was configured from.

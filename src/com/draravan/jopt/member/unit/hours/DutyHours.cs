@@ -71,12 +71,6 @@ namespace com.draravan.jopt.member.unit.hours
 			timeWindow = new TimeWindow(hoursBeginInMillis, hoursEndInMillis);
 		}
 
-		// The zone the hours were given in; UTC when made from millis.
-		public ZoneId getZoneId()
-		{
-			return zoneId;
-		}
-
 		public DutyHours(OpeningHours openingHours) : this(openingHours.begin().toEpochMilli(), openingHours.end().toEpochMilli())
 		{
 			zoneId = openingHours.zoneId();
@@ -121,6 +115,12 @@ namespace com.draravan.jopt.member.unit.hours
 				StayOutCycleDefinition definition = (StayOutCycleDefinition)workingHours.stayOutCycleDefinition().get();
 				setLocalStayOutCycleDefinition(definition.cycleLenght(), definition.cycleStart());
 			}
+		}
+
+		// The zone the hours were given in; UTC when made from millis.
+		public ZoneId getZoneId()
+		{
+			return zoneId;
 		}
 
 		private DutyHours(DutyHours other)
