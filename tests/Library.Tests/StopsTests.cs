@@ -271,8 +271,10 @@ namespace Library.Tests
 			Assert.Equal(new[] { -1.0, 0.0 }, stops[0].getCurVisitorLoadChange());
 			Assert.True(stops[1].getHasCapacityOverloadOrUnderload());
 			Assert.Equal(new[] { 0.0, 2.0 }, stops[1].getCurDeltaUnderOverLoad());
+			Assert.Equal(new[] { -3.0, 4.0 }, stops[1].getCurVisitorLoadChange());
 			Assert.True(stops[2].getHasCapacityOverloadOrUnderload());
 			Assert.Equal(new[] { -3.0, 0.0 }, stops[2].getCurDeltaUnderOverLoad());
+			Assert.Equal(new[] { -4.0, 0.0 }, stops[2].getCurVisitorLoadChange());
 			Assert.Equal(new[] { 0.0, 5.0 }, route.getJoinedDetailController().getCurVisitorLoad());
 			Assert.Equal(new[] { 10.0, 5.0 }, ((IResource)route.getCurrentVisitingResource()).getCapacity());
 		}

@@ -158,7 +158,7 @@ namespace com.draravan.jopt.assessment.costassessor
 				// Candidates are compared by deviation plus wait against the best so far plus the
 				// idle time already recorded. idleTime is shared by the early and late branches,
 				// so the last update wins for both.
-				if (-untilEnd + waitTime < lateDeviation + idleTime && isLate)
+				if (-untilEnd + waitTime - idleTime < lateDeviation && isLate)
 				{
 					lateDeviation = -untilEnd;
 					lateIndex = hoursIndex;
@@ -168,7 +168,7 @@ namespace com.draravan.jopt.assessment.costassessor
 					}
 					lateDepartureTime = arrivalTime + visitDuration + idleTime;
 				}
-				if (-sinceBegin + waitTime < earlyDeviation + idleTime && isEarly)
+				if (-sinceBegin + waitTime - idleTime < earlyDeviation && isEarly)
 				{
 					earlyDeviation = -sinceBegin;
 					earlyIndex = hoursIndex;
@@ -702,7 +702,7 @@ namespace com.draravan.jopt.assessment.costassessor
 						overOrUnderLoad = true;
 						visitationUseful = true;
 						curVisitorLoad[dimension] = 0.0;
-						loadChange[dimension] = -(-node.getLoad()[dimension] - deltaUnderOverLoad[dimension]);
+						loadChange[dimension] = -node.getLoad()[dimension] - deltaUnderOverLoad[dimension];
 					}
 					else if (curVisitorLoad[dimension] > capacity)
 					{
@@ -713,7 +713,7 @@ namespace com.draravan.jopt.assessment.costassessor
 							visitationUseful = true;
 						}
 						curVisitorLoad[dimension] = capacity;
-						loadChange[dimension] = -(-node.getLoad()[dimension] - deltaUnderOverLoad[dimension]);
+						loadChange[dimension] = -node.getLoad()[dimension] - deltaUnderOverLoad[dimension];
 					}
 					else if (node.getLoad()[dimension] != 0.0)
 					{
