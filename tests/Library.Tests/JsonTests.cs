@@ -100,6 +100,15 @@ namespace Library.Tests
 				Assert.DoesNotContain("\"" + left + "\"", json);
 			}
 			Assert.Equal(node, Read(json, typeof(Node)));
+
+			// A fraction of a second off a default is no default.
+			Node fractions = Node.builder().id("F").type(EventNode.builder().build()).visitDuration(Duration.ofMinutes(20)).addOpeningHours(Hours(5))
+				.minVisitDuration(Duration.ofMillis(2500)).jointVisitDuration(Duration.ofMillis(500)).build();
+			Resource overtime = Resource.builder().id("Jack").type(CapacityResource.builder().build()).position(At(50.1, 7.6)).maxTime(Duration.ofHours(10))
+				.maxDistance(Quantities.getQuantity(Double.valueOf(1200.0), Units.sdy)).acceptableOvertime(Duration.ofMillis(-500))
+				.addWorkingHours(WorkingHours.builder().begin(Instant.parse("2026-01-05T07:00:00Z")).end(Instant.parse("2026-01-05T17:00:00Z")).zoneId(Berlin).build()).build();
+			Assert.Equal(fractions, Read(Write(fractions), typeof(Node)));
+			Assert.Equal(overtime, Read(Write(overtime), typeof(Resource)));
 		}
 
 		[Fact]

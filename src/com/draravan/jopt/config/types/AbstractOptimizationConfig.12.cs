@@ -285,11 +285,7 @@ namespace com.draravan.jopt.config.types
         {
             internal const string TYPE_NAME = "ZoneNumberQualification";
 
-            /// <summary>
-            /// This schema entry and the one on myExtraCodes share the name "myExtraCodes", so the
-            /// generated API documentation shows the same name for both members.
-            /// </summary>
-            [Schema(description="The myExtraCodes", name="myExtraCodes", required=false)]
+            [Schema(description="The myCode", name="myCode", required=false)]
             public abstract ZoneNumber myCode();
 
             /// <summary>

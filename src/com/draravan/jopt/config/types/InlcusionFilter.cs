@@ -170,9 +170,7 @@ namespace com.draravan.jopt.config.types
 				}
 				if (obj is Duration)
 				{
-					// Only whole seconds are compared, so 2.5 s also counts as the 2-second
-					// default because the nanosecond part is ignored.
-					if (((Duration)obj).getSeconds() == 2)
+					if (((Duration)obj).getSeconds() == 2 && ((Duration)obj).getNano() == 0)
 					{
 						return true;
 					}
@@ -199,9 +197,7 @@ namespace com.draravan.jopt.config.types
 				}
 				if (obj is Duration)
 				{
-					// getSeconds() floors toward negative infinity, so any duration from -1 s up
-					// to but not including 0 counts as default.
-					if (((Duration)obj).getSeconds() == -1)
+					if (((Duration)obj).getSeconds() == -1 && ((Duration)obj).getNano() == 0)
 					{
 						return true;
 					}
@@ -228,9 +224,7 @@ namespace com.draravan.jopt.config.types
 				}
 				if (obj is Duration)
 				{
-					// Durations under one second, such as 500 ms, also count as zero here because
-					// the nanoseconds are dropped.
-					if (((Duration)obj).getSeconds() == 0)
+					if (((Duration)obj).getSeconds() == 0 && ((Duration)obj).getNano() == 0)
 					{
 						return true;
 					}
